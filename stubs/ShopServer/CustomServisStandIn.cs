@@ -1,0 +1,17 @@
+// A stand-in for the shop's SOAP server: the CustomServis service, with the operations that the library
+// calls.
+using System.ServiceModel;
+
+namespace ShopServer
+{
+    [ServiceContract(Namespace = "http://tempuri.org/", Name = "ICustomServis")]
+    public interface ICustomServisStandIn
+    {
+    }
+
+    public class CustomServisStandIn : ICustomServisStandIn
+    {
+        private readonly ShopStore store;
+        public CustomServisStandIn(ShopStore store) => this.store = store;
+    }
+}

@@ -1,0 +1,55 @@
+// A stand-in for the shop's SOAP server: the shop's data in memory, loaded from a JSON data file,
+// and the checks and helpers that every stand-in operation shares.
+using System.ServiceModel;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace ShopServer
+{
+    /// <summary>
+    /// The shop's data. Each service's file adds its own lists to this partial class; the JSON
+    /// data file holds one property for each.
+    /// </summary>
+    public partial class ShopData
+    {
+        public string UyeKodu { get; set; }
+    }
+
+    public class ShopStore
+    {
+        public ShopData Data { get; private set; }
+
+        /// <summary>
+        /// Set to 1 to answer the next request with HTTP 429.
+        /// </summary>
+        public int TooManyRequests;
+
+        public static ShopStore Load(string dataFile)
+        {
+            var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new JsonStringEnumConverter() } };
+            return new ShopStore { Data = JsonSerializer.Deserialize<ShopData>(File.ReadAllText(dataFile), options) };
+        }
+
+        /// <summary>
+        /// Refuses a request whose UyeKodu is not the shop's key, as a SOAP fault.
+        /// </summary>
+        public void Check(string uyeKodu)
+        {
+            if (uyeKodu != Data.UyeKodu)
+            {
+                throw new FaultException("Geçersiz UyeKodu.");
+            }
+        }
+
+        /// <summary>
+        /// The next free ID of a list.
+        /// </summary>
+        public static int NextId<T>(List<T> items, Func<T, int> id) => items.Count == 0 ? 1 : items.Max(id) + 1;
+
+        /// <summary>
+        /// One page of items; page numbers start at 1, and a size of 0 or less means all.
+        /// </summary>
+        public static List<T> Page<T>(IEnumerable<T> items, int pageNo, int pageSize) =>
+            pageSize <= 0 ? items.ToList() : items.Skip(Math.Max(pageNo - 1, 0) * pageSize).Take(pageSize).ToList();
+    }
+}
