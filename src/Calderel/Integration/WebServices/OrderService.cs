@@ -12,7 +12,7 @@ using Calderel.Integration.Models.Messages.Order.SetOrderTransfer;
 using Calderel.Integration.Models.Order;
 using Calderel.Integration.Models.Shared;
 using Calderel.Integration.WebServices.Helpers;
-using Calderel.Integration.WebServices.SiparisServis;
+using SiparisServis;
 
 namespace Calderel.Integration.WebServices
 {

@@ -7,5 +7,9 @@ namespace Calderel.Integration.Models.Shared
     {
         public bool IsError { get; set; }
         public string ErrorMessage { get; set; }
+        /// <summary>
+        /// The service's raw result, for calls that hand it back unmapped.
+        /// </summary>
+        public object Data { get; set; }
     }
 }

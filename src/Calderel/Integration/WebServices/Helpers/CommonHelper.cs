@@ -1,6 +1,4 @@
 using Calderel.Integration.Models.Shared;
-using UrunServis = Calderel.Integration.WebServices.UrunServis;
-using SiparisServis = Calderel.Integration.WebServices.SiparisServis;
 using Calderel.Integration.Models;
 
 namespace Calderel.Integration.WebServices.Helpers

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Calderel.Integration.Models.Custom;
 using Calderel.Integration.Models.Shared;
 
-using CustomServis = Calderel.Integration.WebServices.CustomServis;
-
 namespace Calderel.Integration.WebServices.Helpers
 {
     /// <summary>

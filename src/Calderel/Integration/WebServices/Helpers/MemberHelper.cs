@@ -7,7 +7,6 @@ using Calderel.Integration.Models.Member.GetMemberAdressModel;
 using Calderel.Integration.Models.Member.GetMemberModel;
 using Calderel.Integration.Models.Member.GetMemberTypes;
 using Calderel.Integration.Models.Messages.Member.LoginRequestModel;
-using UyeServis = Calderel.Integration.WebServices.UyeServis;
 
 namespace Calderel.Integration.WebServices.Helpers
 {

@@ -1,0 +1,11 @@
+namespace Calderel.Integration.Models.Shared.SaveIntegrationID
+{
+    public class SaveIntegrationIDRequest
+    {
+        public Integration Integration { get; set; }
+    }
+
+    public class SaveIntegrationIDResponse : ResponseModel
+    {
+    }
+}
