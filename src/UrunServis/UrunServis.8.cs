@@ -41,12 +41,12 @@ namespace UrunServis {
     internal class SaveUrunOlusturmaGrupResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public Calderel.Integration.Models.Urun.Response.SaveUrunOlusturmaGrupResponse SaveUrunOlusturmaGrupResult;
+        public SaveUrunOlusturmaGrupResponse SaveUrunOlusturmaGrupResult;
         
         public SaveUrunOlusturmaGrupResponse1() {
         }
         
-        public SaveUrunOlusturmaGrupResponse1(Calderel.Integration.Models.Urun.Response.SaveUrunOlusturmaGrupResponse SaveUrunOlusturmaGrupResult) {
+        public SaveUrunOlusturmaGrupResponse1(SaveUrunOlusturmaGrupResponse SaveUrunOlusturmaGrupResult) {
             this.SaveUrunOlusturmaGrupResult = SaveUrunOlusturmaGrupResult;
         }
     }
@@ -113,12 +113,12 @@ namespace UrunServis {
     internal class SelectUrunOlusturmaGrupUrunResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public Calderel.Integration.Models.Urun.Response.SelectUrunOlusturmaResponse SelectUrunOlusturmaGrupUrunResult;
+        public SelectUrunOlusturmaResponse SelectUrunOlusturmaGrupUrunResult;
         
         public SelectUrunOlusturmaGrupUrunResponse() {
         }
         
-        public SelectUrunOlusturmaGrupUrunResponse(Calderel.Integration.Models.Urun.Response.SelectUrunOlusturmaResponse SelectUrunOlusturmaGrupUrunResult) {
+        public SelectUrunOlusturmaGrupUrunResponse(SelectUrunOlusturmaResponse SelectUrunOlusturmaGrupUrunResult) {
             this.SelectUrunOlusturmaGrupUrunResult = SelectUrunOlusturmaGrupUrunResult;
         }
     }
@@ -149,12 +149,12 @@ namespace UrunServis {
     internal class SaveUrunOlusturmaGrupUrunResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public Calderel.Integration.Models.Urun.Response.SaveUrunOlusturmaGrupUrunResponse SaveUrunOlusturmaGrupUrunResult;
+        public SaveUrunOlusturmaGrupUrunResponse SaveUrunOlusturmaGrupUrunResult;
         
         public SaveUrunOlusturmaGrupUrunResponse1() {
         }
         
-        public SaveUrunOlusturmaGrupUrunResponse1(Calderel.Integration.Models.Urun.Response.SaveUrunOlusturmaGrupUrunResponse SaveUrunOlusturmaGrupUrunResult) {
+        public SaveUrunOlusturmaGrupUrunResponse1(SaveUrunOlusturmaGrupUrunResponse SaveUrunOlusturmaGrupUrunResult) {
             this.SaveUrunOlusturmaGrupUrunResult = SaveUrunOlusturmaGrupUrunResult;
         }
     }
