@@ -1,12 +1,11 @@
 namespace Calderel.Integration.Models
 {
     /// <summary>
-    /// Sort direction of a paged query. Asc is the same value as Ascending.
+    /// Sort direction of a paged query.
     /// </summary>
     public enum OrderDirection
     {
         Ascending = 0,
         Descending = 1,
-        Asc = Ascending,
     }
 }

@@ -402,7 +402,7 @@ namespace Calderel.Integration.WebServices.Helpers
             {
                 BaslangicIndex = paging.PageNumber,
                 KayitSayisi = paging.RecordCount,
-                SiralamaYonu = paging.OrderByDirection == Models.OrderDirection.Asc ? "ASC" : "DESC",
+                SiralamaYonu = paging.OrderByDirection == Models.OrderDirection.Ascending ? "ASC" : "DESC",
                 SiralamaDegeri = paging.OrderByValue
             };
         }
@@ -478,7 +478,7 @@ namespace Calderel.Integration.WebServices.Helpers
             return packageList;
         }
 
-        internal static List<Calderel.Integration.Models.Order.Order> FilterOrders(List<Models.Order.Order> orders, List<int> orderStores)
+        internal static List<Calderel.Integration.Models.Order.Order> FilterOrders(this List<Models.Order.Order> orders, List<int> orderStores)
         {
             // FilterOrders works on a copy, so removing orders never changes the list it loops
             // over; the caller's list is left as it was.
