@@ -5,11 +5,11 @@ using System.ServiceModel;
 namespace ShopServer
 {
     [ServiceContract(Namespace = "http://tempuri.org/", Name = "IBrateTix")]
-    public interface IBrateTixStandIn
+    internal partial interface IBrateTixStandIn
     {
     }
 
-    public class BrateTixStandIn : IBrateTixStandIn
+    internal partial class BrateTixStandIn : IBrateTixStandIn
     {
         private readonly ShopStore store;
         public BrateTixStandIn(ShopStore store) => this.store = store;

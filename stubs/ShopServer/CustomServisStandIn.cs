@@ -5,11 +5,11 @@ using System.ServiceModel;
 namespace ShopServer
 {
     [ServiceContract(Namespace = "http://tempuri.org/", Name = "ICustomServis")]
-    public interface ICustomServisStandIn
+    internal partial interface ICustomServisStandIn
     {
     }
 
-    public class CustomServisStandIn : ICustomServisStandIn
+    internal partial class CustomServisStandIn : ICustomServisStandIn
     {
         private readonly ShopStore store;
         public CustomServisStandIn(ShopStore store) => this.store = store;

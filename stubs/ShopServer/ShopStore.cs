@@ -1,14 +1,15 @@
 // A stand-in for the shop's SOAP server: the shop's data in memory, loaded from a JSON data file,
 // and the checks and helpers that every stand-in operation shares.
 using System.ServiceModel;
-using System.Text.Json;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 
 namespace ShopServer
 {
     /// <summary>
     /// The shop's data. Each service's file adds its own lists to this partial class; the JSON
-    /// data file holds one property for each.
+    /// data file holds one property for each. Json.NET reads the generated data contracts by
+    /// their DataMember properties, internal ones too; a list of internal types is an internal
+    /// property marked [JsonProperty].
     /// </summary>
     public partial class ShopData
     {
@@ -26,8 +27,7 @@ namespace ShopServer
 
         public static ShopStore Load(string dataFile)
         {
-            var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new JsonStringEnumConverter() } };
-            return new ShopStore { Data = JsonSerializer.Deserialize<ShopData>(File.ReadAllText(dataFile), options) };
+            return new ShopStore { Data = JsonConvert.DeserializeObject<ShopData>(File.ReadAllText(dataFile)) };
         }
 
         /// <summary>

@@ -5,11 +5,11 @@ using System.ServiceModel;
 namespace ShopServer
 {
     [ServiceContract(Namespace = "http://tempuri.org/", Name = "ISiparisServis")]
-    public interface ISiparisServisStandIn
+    internal partial interface ISiparisServisStandIn
     {
     }
 
-    public class SiparisServisStandIn : ISiparisServisStandIn
+    internal partial class SiparisServisStandIn : ISiparisServisStandIn
     {
         private readonly ShopStore store;
         public SiparisServisStandIn(ShopStore store) => this.store = store;
