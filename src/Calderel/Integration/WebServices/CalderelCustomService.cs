@@ -40,10 +40,9 @@ namespace Calderel.Integration.WebServices
                     BrateTix.SaveIlgiliUrunSplitRequest1 saveIlgiliUrunSplitRequest1 = new BrateTix.SaveIlgiliUrunSplitRequest1();
                     saveIlgiliUrunSplitRequest1.request = CalderelCustomHelper.ToSaveRelatedProductSplitRequest(saveRelatedProductSplitRequest);
                     saveIlgiliUrunSplitRequest1.request.UyeKodu = serviceConfig.AuthKey;
-                    // The task is not awaited, so the loop breaks straight away and returns a
-                    // response with no error. A 429 or any other failure raised later by this task
-                    // never reaches the catch.
-                    calderelcustomClient.SaveIlgiliUrunSplitAsync(saveIlgiliUrunSplitRequest1).ConfigureAwait(false);
+                    // Calling .Result waits for the reply, so a 429 or any other failure reaches
+                    // the catch.
+                    BrateTix.SaveIlgiliUrunSplitResponse saveIlgiliUrunSplitResponse = calderelcustomClient.SaveIlgiliUrunSplitAsync(saveIlgiliUrunSplitRequest1).Result;
 
                 }
                 catch (Exception ex)
@@ -82,13 +81,11 @@ namespace Calderel.Integration.WebServices
             {
                 try
                 {
-                    // The call is fired without being awaited, so the returned model reports
-                    // success before the server has answered.
-                    calderelcustomClient.SetServisKullanimAsync(new BrateTix.SetServisKullanimRequest
+                    BrateTix.SetServisKullanimResponse setServisKullanimResponse = calderelcustomClient.SetServisKullanimAsync(new BrateTix.SetServisKullanimRequest
                     {
                         Durum = status,
                         YetkiKodu = serviceConfig.AuthKey
-                    }).ConfigureAwait(false);
+                    }).Result;
                 }
                 catch (Exception ex)
                 {
@@ -155,9 +152,7 @@ namespace Calderel.Integration.WebServices
 
                     saveCustomIlgiliUrunRequest1.request = CalderelCustomHelper.ToCustomSaveRelatedProductRequest(saveCustomRelatedProductRequest);
                     saveCustomIlgiliUrunRequest1.request.UyeKodu = serviceConfig.AuthKey;
-                    // Like the other save calls, this does not wait for the server, and success is
-                    // returned unconditionally.
-                    calderelcustomClient.SaveCustomIlgiliUrunAsync(saveCustomIlgiliUrunRequest1).ConfigureAwait(false);
+                    BrateTix.SaveCustomIlgiliUrunResponse saveCustomIlgiliUrunResponse = calderelcustomClient.SaveCustomIlgiliUrunAsync(saveCustomIlgiliUrunRequest1).Result;
                 }
                 catch (Exception ex)
                 {
@@ -233,7 +228,7 @@ namespace Calderel.Integration.WebServices
                         TedarikciKodu = updateSupplierCode.SupplierCode,
                         UyeKodu = serviceConfig.AuthKey
                     };
-                    calderelcustomClient.TedarikciKoduGuncelleAsync(tedarikciKoduGuncelleRequest1).ConfigureAwait(false);
+                    BrateTix.TedarikciKoduGuncelleResponse tedarikciKoduGuncelleResponse = calderelcustomClient.TedarikciKoduGuncelleAsync(tedarikciKoduGuncelleRequest1).Result;
                 }
                 catch (Exception ex)
                 {
