@@ -1,0 +1,134 @@
+using Calderel.Integration.Models.Messages.Product;
+using Calderel.Integration.Models.Product;
+
+namespace Calderel.Integration.WebServices.Tests
+{
+    public class TechnicalDetailJobsTests : IClassFixture<ShopServerFixture>
+    {
+        private readonly ShopServerFixture shop;
+
+        public TechnicalDetailJobsTests(ShopServerFixture shop) => this.shop = shop;
+
+        private ShopServer.Ceviri Translation(string kind, int id, string language) =>
+            Assert.Single(shop.Store.Data.Ceviriler, x => x.Tur == kind && x.ID == id && x.Dil == language);
+
+        [Fact]
+        public void SaveTechnicalDetailGroups_stores_a_new_group_that_GetTechnicalDetailGroups_reads_back_by_id()
+        {
+            var saved = ProductService.SaveTechnicalDetailGroups(new SaveTechnicalDetailGroupsRequest { Groups = new() { new TechnicalDetailGroupModel { Description = "Kamera", SortOrder = 3 } } }, shop.Config);
+            var read = ProductService.GetTechnicalDetailGroups(new GetTechnicalDetailGroupsRequest { GroupId = 3 }, shop.Config);
+            var english = ProductService.GetTechnicalDetailGroups(new GetTechnicalDetailGroupsRequest { GroupId = 1, Language = "en" }, shop.Config);
+
+            Assert.False(saved.IsError);
+            Assert.Equal(3, Assert.Single(saved.Groups).GroupId);
+            var group = Assert.Single(read.Groups);
+            Assert.Equal((3, "Kamera", 3), (group.GroupId, group.Description, group.SortOrder));
+            Assert.Equal("Display", Assert.Single(english.Groups).Description);
+        }
+
+        [Fact]
+        public void SaveTechnicalDetailSpecifications_stores_a_specification_under_its_group()
+        {
+            var saved = ProductService.SaveTechnicalDetailSpecifications(new SaveTechnicalDetailSpecificationsRequest { Specifications = new() { new TechnicalDetailSpecificationModel { Description = "Yenileme Hızı", SortOrder = 3, GroupId = 1 } } }, shop.Config);
+            var read = ProductService.GetTechnicalDetailSpecifications(new GetTechnicalDetailSpecificationsRequest { SpecificationId = 4 }, shop.Config);
+
+            Assert.Equal(4, Assert.Single(saved.Specifications).SpecificationId);
+            var specification = Assert.Single(read.Specifications);
+            Assert.Equal((4, "Yenileme Hızı", 3, 1), (specification.SpecificationId, specification.Description, specification.SortOrder, specification.GroupId));
+        }
+
+        [Fact]
+        public void SaveTechnicalDetailSpecificationValues_updates_a_stored_value_by_its_id()
+        {
+            var saved = ProductService.SaveTechnicalDetailSpecificationValues(new SaveTechnicalDetailSpecificationValuesRequest { SpecificationValues = new() { new TechnicalDetailSpecificationValueModel { SpecificationValueId = 2, Description = "6,9 inç", SortOrder = 5, SpecificationId = 1 } } }, shop.Config);
+            var read = ProductService.GetTechnicalDetailSpecificationValues(new GetTechnicalDetailSpecificationValuesRequest(), shop.Config);
+
+            Assert.Equal(2, Assert.Single(saved.SpecificationValues).SpecificationValueId);
+            Assert.Equal(new[] { 1, 2, 3 }, read.SpecificationValues.Select(v => v.SpecificationValueId));
+            var value = read.SpecificationValues[1];
+            Assert.Equal(("6,9 inç", 5, 1), (value.Description, value.SortOrder, value.SpecificationId));
+        }
+
+        [Fact]
+        public void GetAttribute_and_GetAttributeValue_read_a_groups_values_in_the_language()
+        {
+            var groups = ProductService.GetAttribute(shop.Config, new GetAttributeGroupRequest { Language = "en" });
+            var values = ProductService.GetAttributeValue(shop.Config, new GetAttributeValueRequest { AttributeGroupId = 1, Language = "en" });
+
+            Assert.False(groups.IsError);
+            Assert.Equal(new[] { (1, "Colour"), (2, "Beden") }, groups.AttributeGroups.Select(g => (g.ID, g.Description)));
+            Assert.Equal(new[] { (1, "Red", 1, "Colour"), (2, "Mavi", 1, "Colour") },
+                values.AttributeValues.Select(v => (v.AttributeValueId, v.Description, v.AttributeGroupId, v.AttributeGroupDescription)));
+        }
+
+        [Fact]
+        public void UpdateProductLanguage_sends_only_the_fields_the_settings_turn_on()
+        {
+            var result = ProductService.UpdateProductLanguage(new UpdateProductLanguageRequest
+            {
+                LanguageCode = "en",
+                UpdateProductLanguageSettings = new UpdateProductLanguageSettings { UpdateProductName = true, UpdateSeoNoIndex = true, UpdateBySupplierCode1 = true },
+                Products = new() { new UpdateProductLanguageModel { ProductId = 7, SupplierCode1 = "TD-100", ProductName = "Phone X", SeoNoIndex = true, Description = "not sent" } }
+            }, shop.Config);
+
+            Assert.False(result.IsError);
+            Assert.Equal(new Dictionary<string, string> { ["TedarikciKodu"] = "TD-100", ["UrunAdi"] = "Phone X", ["SeoNoIndex"] = "True" }, Translation("Urun", 7, "en").Alanlar);
+        }
+
+        [Fact]
+        public void UpdateCategoryLanguage_maps_the_content_and_name_settings_to_their_own_fields()
+        {
+            var result = ProductService.UpdateCategoryLanguage(new UpdateCategoryLanguage
+            {
+                LanguageCode = "en",
+                UpdateCategoryLanguageSettings = new UpdateCategoryLanguageSettings { UpdateDescription = true, UpdateSeoPageTitle = true },
+                Categories = new() { new UpdateCategoryLanguageModel { CategoryId = 5, Content = "<p>Phones</p>", Description = "not sent", SeoPageTitle = "Phones | Shop" } }
+            }, shop.Config);
+
+            Assert.False(result.IsError);
+            Assert.Equal(new Dictionary<string, string> { ["Icerik"] = "<p>Phones</p>", ["SeoSayfaBaslik"] = "Phones | Shop" }, Translation("Kategori", 5, "en").Alanlar);
+        }
+
+        [Fact]
+        public void Technical_detail_translations_are_read_back_in_their_language()
+        {
+            var group = ProductService.UpdateTechnicalDetailGroup(new UpdateTechnicalDetailGroupLanguage { LanguageCode = "de", technicalDetailGroups = new() { new TechnicalDetailGroupModel { GroupId = 2, Description = "Akku" } } }, shop.Config);
+            ProductService.UpdateTechnicalDetailSpecificationLanguage(new UpdateTechnicalDetailSpecificationLanguage { LanguageCode = "de", technicalDetailSpecifications = new() { new TechnicalDetailSpecificationModel { SpecificationId = 3, Description = "Kapazität" } } }, shop.Config);
+            ProductService.UpdateTechnicalDetailSpecificationValueLanguage(new UpdateTechnicalDetailSpecificationValueLanguage { LanguageCode = "de", technicalDetailSpecificationValues = new() { new TechnicalDetailSpecificationValueModel { SpecificationValueId = 3, Description = "4.000 mAh" } } }, shop.Config);
+
+            Assert.Equal((false, ""), (group.IsError, group.ErrorMessage));
+            Assert.Equal("Akku", Assert.Single(ProductService.GetTechnicalDetailGroups(new GetTechnicalDetailGroupsRequest { GroupId = 2, Language = "de" }, shop.Config).Groups).Description);
+            Assert.Equal("Kapazität", Assert.Single(ProductService.GetTechnicalDetailSpecifications(new GetTechnicalDetailSpecificationsRequest { SpecificationId = 3, Language = "de" }, shop.Config).Specifications).Description);
+            Assert.Equal("4.000 mAh", Assert.Single(ProductService.GetTechnicalDetailSpecificationValues(new GetTechnicalDetailSpecificationValuesRequest { SpecificationValueId = 3, Language = "de" }, shop.Config).SpecificationValues).Description);
+        }
+
+        [Fact]
+        public void Variation_attribute_translations_are_read_back_in_their_language()
+        {
+            ProductService.UpdateVariationAttributeLanguage(new UpdateVariationAttributeGroupLanguageRequest { LanguageCode = "de", Attributes = new() { new VariantAttributeModel { VariantAttributeId = 2, Description = "Größe" } } }, shop.Config);
+            var value = ProductService.UpdateVariationAttributeValueLanguage(new UpdateVariationAttributeLanguageRequest { LanguageCode = "de", Attributes = new() { new VariantAttributeValueModel { VariantAttributeId = 3, Description = "Mittel" } } }, shop.Config);
+
+            var read = ProductService.GetAttributeValue(shop.Config, new GetAttributeValueRequest { AttributeGroupId = 2, Language = "de" });
+
+            Assert.False(value.IsError);
+            var item = Assert.Single(read.AttributeValues);
+            Assert.Equal((3, "Mittel", 2, "Größe"), (item.AttributeValueId, item.Description, item.AttributeGroupId, item.AttributeGroupDescription));
+        }
+
+        [Fact]
+        public void A_refused_call_ends_in_IsError_with_the_shops_message()
+        {
+            var read = ProductService.GetTechnicalDetailGroups(new GetTechnicalDetailGroupsRequest(), shop.WrongKeyConfig);
+            var save = ProductService.SaveTechnicalDetailGroups(new SaveTechnicalDetailGroupsRequest { Groups = new() { new TechnicalDetailGroupModel { Description = "x" } } }, shop.WrongKeyConfig);
+            var translate = ProductService.UpdateVariationAttributeLanguage(new UpdateVariationAttributeGroupLanguageRequest { LanguageCode = "de", Attributes = new() { new VariantAttributeModel { VariantAttributeId = 1 } } }, shop.WrongKeyConfig);
+            var unknown = ProductService.UpdateTechnicalDetailGroup(new UpdateTechnicalDetailGroupLanguage { LanguageCode = "fr", technicalDetailGroups = new() { new TechnicalDetailGroupModel { GroupId = 99, Description = "Inconnu" } } }, shop.Config);
+
+            Assert.Equal((true, "Geçersiz UyeKodu."), (read.IsError, read.ErrorMessage));
+            Assert.True(save.IsError && translate.IsError);
+            Assert.Contains("Geçersiz UyeKodu.", save.ErrorMessage);
+            Assert.Contains("Geçersiz UyeKodu.", translate.ErrorMessage);
+            Assert.Equal((true, "TeknikDetayGrup bulunamadı: 99"), (unknown.IsError, unknown.ErrorMessage));
+            Assert.DoesNotContain(shop.Store.Data.Ceviriler, x => x.Dil == "fr");
+        }
+    }
+}
