@@ -170,5 +170,8 @@ namespace UrunServis {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UrunResimDurumu", Namespace="http://schemas.datacontract.org/2004/07/")]
     internal enum UrunResimDurumu : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Tumu = 0,
     }
 }

@@ -127,7 +127,7 @@ namespace Calderel.Integration.WebServices
                     // A product with no variants throws here. The exception is caught below and
                     // turned into an error response, and later products in the list are not sent.
                     req2.UrunTedarikciKodu = item.Variants[0].SupplierCode1;
-                    productService.UpdateAnaUrunAsync(req);
+                    var productsResult = productService.UpdateAnaUrunAsync(req).Result;
                 }
             }
             catch (Exception ex)
