@@ -329,7 +329,7 @@ namespace Calderel.Integration.WebServices.Helpers
                 CompanyName = faturaAdres.FirmaAdi,
                 District = faturaAdres.Ilce,
                 DistrictCode = faturaAdres.IlceKodu,
-                DistrictID = faturaAdres.IlID,
+                DistrictID = faturaAdres.IlceID,
                 ID = faturaAdres.ID,
                 IntegrationID = faturaAdres.EntegrasyonId,
                 isCorporate = faturaAdres.isKurumsal,
