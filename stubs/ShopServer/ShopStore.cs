@@ -47,6 +47,33 @@ namespace ShopServer
         public static int NextId<T>(List<T> items, Func<T, int> id) => items.Count == 0 ? 1 : items.Max(id) + 1;
 
         /// <summary>
+        /// Saves a new item (no stored ID) under a new ID, or replaces the stored one in its place;
+        /// gives the item's ID.
+        /// </summary>
+        public int Save<T>(List<T> items, T item, Func<T, int> id, Action<T, int> setId)
+        {
+            lock (this)
+            {
+                var index = items.FindIndex(x => id(item) > 0 && id(x) == id(item));
+                if (index < 0)
+                {
+                    setId(item, NextId(items, id));
+                    items.Add(item);
+                }
+                else
+                {
+                    items[index] = item;
+                }
+                return id(item);
+            }
+        }
+
+        /// <summary>
+        /// A tri-state filter flag: -1 (or less) any, 0 no, 1 yes.
+        /// </summary>
+        public static bool Matches(int flag, bool value) => flag < 0 || (flag == 1) == value;
+
+        /// <summary>
         /// One page of items; page numbers start at 1, and a size of 0 or less means all.
         /// </summary>
         public static List<T> Page<T>(IEnumerable<T> items, int pageNo, int pageSize) =>

@@ -64,7 +64,7 @@ namespace ShopServer
                 && Is(f.SiparisNo, x.SiparisNo) && Is(f.SiparisKodu, x.SiparisKodu) && Is(f.SiparisKaynagi, x.SiparisKaynagi) && Is(f.FaturaNo, x.FaturaNo)
                 && (f.SiparisDurumu < 0 || x.Durum == f.SiparisDurumu) && In(f.StrSiparisDurumu, x.Durum)
                 && ((f.PaketlemeDurumu ?? 0) <= 0 || x.PaketlemeDurumuID == f.PaketlemeDurumu) && In(f.StrPaketlemeDurumu, x.PaketlemeDurumuID)
-                && Matches(f.EntegrasyonAktarildi, x.EntegrasyonAktarildi)
+                && ShopStore.Matches(f.EntegrasyonAktarildi, x.EntegrasyonAktarildi)
                 && (f.UyeID <= 0 || x.UyeID == f.UyeID) && Is(f.UyeTelefon, x.TeslimatAdresi?.AliciTelefon)
                 && (f.KargoFirmaID <= 0 || x.KargoFirmaID == f.KargoFirmaID)
                 && (f.TedarikciID <= 0 || x.Urunler.Any(u => u.TedarikciID == f.TedarikciID))
@@ -85,7 +85,6 @@ namespace ShopServer
             return kopya;
         }
 
-        private static bool Matches(int flag, bool value) => flag < 0 || (flag == 1) == value;
         private static bool Is(string filtre, string value) => string.IsNullOrEmpty(filtre) || filtre == value;
         private static bool In(string liste, int value) => string.IsNullOrEmpty(liste) || liste.Split(',').Select(int.Parse).Contains(value);
         private static bool InRange(DateTime value, DateTime? bas, DateTime? son) => (bas == null || value >= bas) && (son == null || value <= son);
@@ -93,7 +92,7 @@ namespace ShopServer
         public List<WebMagaza> GetMagazalar(string UyeKodu, WebMagazaFiltre Filtre)
         {
             store.Check(UyeKodu);
-            return store.Data.Magazalar.Where(x => Matches(Filtre.Aktif, x.Aktif))
+            return store.Data.Magazalar.Where(x => ShopStore.Matches(Filtre.Aktif, x.Aktif))
                 .Select(x => new WebMagaza { ID = x.ID, MagazaKodu = x.MagazaKodu, Tanim = x.Tanim }).ToList();
         }
 
@@ -149,7 +148,7 @@ namespace ShopServer
                 && (filtre.SiparisIDList == null || filtre.SiparisIDList.Count == 0 || filtre.SiparisIDList.Contains(x.SiparisID))
                 && (filtre.SiparisKargoPaketID <= 0 || x.ID == filtre.SiparisKargoPaketID)
                 && (filtre.KargoEntegrasyonID <= 0 || x.KargoEntegrasyonID == filtre.KargoEntegrasyonID)
-                && Matches(filtre.KargoTakipNoDurum, !string.IsNullOrEmpty(x.KargoTakipNumarasi))
+                && ShopStore.Matches(filtre.KargoTakipNoDurum, !string.IsNullOrEmpty(x.KargoTakipNumarasi))
                 && InRange(x.EklenmeTarihi, filtre.PaketlenmeTarihBas, filtre.PaketlenmeTarihBit)).ToList();
         }
 
@@ -179,7 +178,7 @@ namespace ShopServer
             store.Check(UyeKodu);
             return new UrunIdaneNedenleriResponse
             {
-                UrunIadeNedenList = store.Data.UrunIadeNedenleri.Where(x => Matches(Aktif, x.Aktif))
+                UrunIadeNedenList = store.Data.UrunIadeNedenleri.Where(x => ShopStore.Matches(Aktif, x.Aktif))
                     .Select(x => new UrunIadeNeden { ID = x.ID, Tanim = x.Tanim }).ToList()
             };
         }

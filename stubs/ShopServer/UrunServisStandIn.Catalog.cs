@@ -100,27 +100,10 @@ namespace ShopServer
 
         public int SaveParaBirimi(string UyeKodu, ParaBirimi parabirimi) => Save(UyeKodu, store.Data.ParaBirimleri, parabirimi, x => x.ID, (x, id) => x.ID = id);
 
-        /// <summary>
-        /// Saves a new item (no stored ID) under a new ID, or replaces the stored one in its place;
-        /// answers the item's ID.
-        /// </summary>
         private int Save<T>(string UyeKodu, List<T> items, T item, Func<T, int> id, Action<T, int> setId)
         {
             store.Check(UyeKodu);
-            lock (store)
-            {
-                var index = items.FindIndex(x => id(item) > 0 && id(x) == id(item));
-                if (index < 0)
-                {
-                    setId(item, ShopStore.NextId(items, id));
-                    items.Add(item);
-                }
-                else
-                {
-                    items[index] = item;
-                }
-                return id(item);
-            }
+            return store.Save(items, item, id, setId);
         }
     }
 }

@@ -56,7 +56,7 @@ namespace ShopServer
                 && (f.KategoriID <= 0 || x.Kategoriler?.Contains(f.KategoriID) == true)
                 && (f.KategoriIDList == null || f.KategoriIDList.Count == 0 || f.KategoriIDList.Any(k => x.Kategoriler?.Contains(k) == true))
                 && (f.MarkaID <= 0 || x.MarkaID == f.MarkaID) && (f.TedarikciID <= 0 || x.TedarikciID == f.TedarikciID)
-                && Matches(f.Aktif, x.Aktif) && Matches(f.Vitrin, x.Vitrin) && Matches(f.Firsat, x.FirsatUrunu) && Matches(f.Indirimli, x.Varyasyonlar.Any(v => v.IndirimliFiyati > 0))
+                && ShopStore.Matches(f.Aktif, x.Aktif) && ShopStore.Matches(f.Vitrin, x.Vitrin) && ShopStore.Matches(f.Firsat, x.FirsatUrunu) && ShopStore.Matches(f.Indirimli, x.Varyasyonlar.Any(v => v.IndirimliFiyati > 0))
                 && (string.IsNullOrEmpty(f.StokKodu) || x.Varyasyonlar.Any(v => v.StokKodu == f.StokKodu))
                 && (string.IsNullOrEmpty(f.Barkod) || x.Varyasyonlar.Any(v => v.Barkod == f.Barkod))
                 && (string.IsNullOrEmpty(f.TedarikciKodu) || x.TedarikciKodu == f.TedarikciKodu)
@@ -69,7 +69,6 @@ namespace ShopServer
             return ShopStore.Page(kartlar.Skip(Math.Max(s.BaslangicIndex, 0)), 1, s.KayitSayisi);
         }
 
-        private static bool Matches(int flag, bool value) => flag < 0 || (flag == 1) == value;
 
         /// <summary>
         /// Saves the cards with their variants and sends them back as stored. A card or variant is
@@ -221,7 +220,7 @@ namespace ShopServer
             store.Check(UyeKodu);
             lock (store)
             {
-                m.ID = Save(store.Data.AsortiGruplari, m, m.ID, x => x.ID);
+                store.Save(store.Data.AsortiGruplari, m, x => x.ID, (x, id) => x.ID = id);
                 return new SaveResponse { ItemId = m.ID };
             }
         }
@@ -244,25 +243,9 @@ namespace ShopServer
                 {
                     return new SaveResponse { IsError = true, ErrorMessage = "Asorti grubu bulunamadı: " + m.GrupID };
                 }
-                m.ID = Save(store.Data.AsortiMiktarlari, m, m.ID, x => x.ID);
+                store.Save(store.Data.AsortiMiktarlari, m, x => x.ID, (x, id) => x.ID = id);
                 return new SaveResponse { ItemId = m.ID };
             }
-        }
-
-        /// <summary>
-        /// Replaces the stored item of the ID, or adds the item under a new ID; gives its ID.
-        /// </summary>
-        private static int Save<T>(List<T> items, T item, int id, Func<T, int> idOf)
-        {
-            var index = id > 0 ? items.FindIndex(x => idOf(x) == id) : -1;
-            if (index >= 0)
-            {
-                items[index] = item;
-                return id;
-            }
-            var yeniId = ShopStore.NextId(items, idOf);
-            items.Add(item);
-            return yeniId;
         }
     }
 }

@@ -64,7 +64,7 @@ namespace ShopServer
         public int SaveTeknikDetayGrup(string UyeKodu, TeknikDetayGrup m)
         {
             store.Check(UyeKodu);
-            return SaveTeknikDetay(store.Data.TeknikDetayGruplari, m, x => x.ID, id => m.ID = id);
+            return store.Save(store.Data.TeknikDetayGruplari, m, x => x.ID, (x, id) => x.ID = id);
         }
 
         public List<TeknikDetayOzellik> SelectTeknikDetayOzellik(string UyeKodu, int teknikDetayOzellikId, string dil)
@@ -77,7 +77,7 @@ namespace ShopServer
         public int SaveTeknikDetayOzellik(string UyeKodu, TeknikDetayOzellik m)
         {
             store.Check(UyeKodu);
-            return SaveTeknikDetay(store.Data.TeknikDetayOzellikleri, m, x => x.ID, id => m.ID = id);
+            return store.Save(store.Data.TeknikDetayOzellikleri, m, x => x.ID, (x, id) => x.ID = id);
         }
 
         public List<TeknikDetayDeger> SelectTeknikDetayDeger(string UyeKodu, int teknikDetayDegerId, string dil)
@@ -90,7 +90,7 @@ namespace ShopServer
         public int SaveTeknikDetayDeger(string UyeKodu, TeknikDetayDeger m)
         {
             store.Check(UyeKodu);
-            return SaveTeknikDetay(store.Data.TeknikDetayDegerleri, m, x => x.ID, id => m.ID = id);
+            return store.Save(store.Data.TeknikDetayDegerleri, m, x => x.ID, (x, id) => x.ID = id);
         }
 
         public List<EkSecenekGrup> SelectEkSecenekGrup(string UyeKodu, string dil)
@@ -139,27 +139,6 @@ namespace ShopServer
 
         public WebServisResponse UpdateEkSecenekDegerDil(string UyeKodu, UpdateEkSecenekDegerDilRequest request) =>
             SaveCeviri(UyeKodu, "EkSecenekDeger", request.Dil, request.Liste, x => x.ID, null, store.Data.EkSecenekDegerleri.Select(x => x.ID));
-
-        /// <summary>
-        /// Saves a new item (ID 0, or one not stored) under a new ID, or replaces the stored one.
-        /// </summary>
-        private int SaveTeknikDetay<T>(List<T> items, T item, Func<T, int> id, Action<int> setId)
-        {
-            lock (store)
-            {
-                var index = items.FindIndex(x => id(item) > 0 && id(x) == id(item));
-                if (index < 0)
-                {
-                    setId(ShopStore.NextId(items, id));
-                    items.Add(item);
-                }
-                else
-                {
-                    items[index] = item;
-                }
-                return id(item);
-            }
-        }
 
         private string CeviriTanim(string tur, int id, string dil, string tanim) =>
             store.Data.Ceviriler.FirstOrDefault(x => x.Tur == tur && x.ID == id && x.Dil == dil)?.Alanlar.GetValueOrDefault("Tanim") ?? tanim;

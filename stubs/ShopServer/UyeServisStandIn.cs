@@ -45,7 +45,7 @@ namespace ShopServer
             if (filtre != null)
             {
                 uyeler = uyeler.Where(x => (filtre.UyeID <= 0 || x.ID == filtre.UyeID)
-                    && Matches(filtre.Aktif, x.Aktif) && Matches(filtre.MailIzin, x.MailIzin) && Matches(filtre.SmsIzin, x.SmsIzin)
+                    && ShopStore.Matches(filtre.Aktif, x.Aktif) && ShopStore.Matches(filtre.MailIzin, x.MailIzin) && ShopStore.Matches(filtre.SmsIzin, x.SmsIzin)
                     && (filtre.Cinsiyet < 0 || x.CinsiyetID == filtre.Cinsiyet)
                     && (filtre.UyelikTarihi1 == null || x.UyelikTarihi >= filtre.UyelikTarihi1)
                     && (filtre.UyelikTarihi2 == null || x.UyelikTarihi <= filtre.UyelikTarihi2)
@@ -55,7 +55,6 @@ namespace ShopServer
             return ShopStore.Page(uyeler.OrderBy(x => x.ID), sayfalama?.SayfaNo ?? 1, sayfalama?.KayitSayisi ?? 0);
         }
 
-        private static bool Matches(int flag, bool value) => flag < 0 || (flag == 1) == value;
 
         public List<UyeTuru> SelectUyeTuru(string UyeKodu, int uyeTuruId)
         {
