@@ -1,7 +1,7 @@
 namespace BrateTix {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="WebIlgiliUrunTip", Namespace="http://schemas.datacontract.org/2004/07/")]
-    internal enum WebIlgiliUrunTip : int {
+    public enum WebIlgiliUrunTip : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StokKodu = 0,

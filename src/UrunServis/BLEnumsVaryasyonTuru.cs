@@ -1,7 +1,7 @@
 namespace UrunServis {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BLEnums.VaryasyonTuru", Namespace="http://schemas.datacontract.org/2004/07/Calderel.BL")]
-    internal enum BLEnumsVaryasyonTuru : int {
+    public enum BLEnumsVaryasyonTuru : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Diger = 0,

@@ -175,7 +175,7 @@ namespace Calderel.Integration.Models.Product
         public string Description { get; set; }
         public string Value { get; set; }
         public string XmlCode { get; set; }
-        internal UrunServis.BLEnumsVaryasyonTuru Type { get; set; }
+        public UrunServis.BLEnumsVaryasyonTuru Type { get; set; }
         public int VariantAttributeId { get; set; }
     }
 

@@ -23,10 +23,7 @@ namespace Calderel.Integration.Models.Messages.CalderelCustom
         public bool AddSameProduct { get; set; }
         public int SplitArrayIndex { get; set; }
         public char SplitChar { get; set; }
-        /// <summary>
-        /// Internal because the generated BrateTix.WebIlgiliUrunTip is internal.
-        /// </summary>
-        internal BrateTix.WebIlgiliUrunTip WebRelatedProductType { get; set; }
+        public BrateTix.WebIlgiliUrunTip WebRelatedProductType { get; set; }
     }
 
     public class UpdateSupplierCodeRequestModel
