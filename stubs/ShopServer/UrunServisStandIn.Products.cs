@@ -218,11 +218,7 @@ namespace ShopServer
         public SaveResponse SaveAsortiGrup(string UyeKodu, AsortiGrup m)
         {
             store.Check(UyeKodu);
-            lock (store)
-            {
-                store.Save(store.Data.AsortiGruplari, m, x => x.ID, (x, id) => x.ID = id);
-                return new SaveResponse { ItemId = m.ID };
-            }
+            return new SaveResponse { ItemId = store.Save(store.Data.AsortiGruplari, m, x => x.ID, (x, id) => x.ID = id) };
         }
 
         public List<AsortiMiktar> SelectAsortiMiktar(string UyeKodu, int asortiMiktarId)
