@@ -46,6 +46,7 @@ namespace ShopServer
             {
                 uyeler = uyeler.Where(x => (filtre.UyeID <= 0 || x.ID == filtre.UyeID)
                     && ShopStore.Matches(filtre.Aktif, x.Aktif) && ShopStore.Matches(filtre.MailIzin, x.MailIzin) && ShopStore.Matches(filtre.SmsIzin, x.SmsIzin)
+                    && ShopStore.Matches(filtre.AlisverisYapti, store.Data.Siparisler.Any(s => s.UyeID == x.ID))
                     && (filtre.Cinsiyet < 0 || x.CinsiyetID == filtre.Cinsiyet)
                     && (filtre.UyelikTarihi1 == null || x.UyelikTarihi >= filtre.UyelikTarihi1)
                     && (filtre.UyelikTarihi2 == null || x.UyelikTarihi <= filtre.UyelikTarihi2)
@@ -70,7 +71,7 @@ namespace ShopServer
 
         /// <summary>
         /// Saves a new member (ID 0) under a new ID, or replaces the stored one; the customer code
-        /// changes only when the settings allow it.
+        /// and the password change only when the settings allow it.
         /// </summary>
         public int SaveUye(string UyeKodu, Uye u, UyeAyar ayar)
         {
@@ -88,6 +89,10 @@ namespace ShopServer
                     if (ayar == null || !ayar.MusteriKoduGuncelle)
                     {
                         u.MusteriKodu = kayitli.MusteriKodu;
+                    }
+                    if (ayar == null || !ayar.SifreGuncelle)
+                    {
+                        u.Sifre = kayitli.Sifre;
                     }
                 }
                 store.Data.Uyeler.Add(u);

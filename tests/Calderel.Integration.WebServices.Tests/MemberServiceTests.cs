@@ -34,7 +34,7 @@ namespace Calderel.Integration.WebServices.Tests
         }
 
         [Fact]
-        public void SelectMembers_sends_the_filter_and_paging_and_maps_the_members()
+        public void SelectMembers_sends_the_filter_paging_and_shopping_flag_and_maps_the_members()
         {
             var filter = AnyMember();
             filter.Active = 1;
@@ -49,6 +49,15 @@ namespace Calderel.Integration.WebServices.Tests
             Assert.Equal(("Ada", "Kaya", "ada@test.local", "İzmir", 35, "T-1", 2), (ada.FirstName, ada.LastName, ada.Email, ada.City, ada.CityId, ada.CustomerCode, ada.GenderId));
             Assert.True(ada.IsActive && ada.IsApproved && ada.IsEmailPermission && !ada.IsSmsPermission);
             Assert.Equal(3, Assert.Single(secondPage.Members).Id);
+
+            int[] Ids(int isShopped)
+            {
+                var shopped = AnyMember();
+                shopped.IsShopped = isShopped;
+                return members.SelectMembers(shopped).Members.Select(m => m.Id).ToArray();
+            }
+            Assert.Equal(new[] { 1, 3 }, Ids(1));
+            Assert.Equal(Ids(-1).Except(new[] { 1, 3 }), Ids(0));
         }
 
         [Fact]
@@ -94,18 +103,24 @@ namespace Calderel.Integration.WebServices.Tests
         }
 
         [Fact]
-        public void SaveMember_stores_a_new_member_that_can_be_read_back()
+        public void SaveMember_stores_a_new_member_that_can_be_read_back_and_saved_again_keeping_its_password()
         {
-            members.SaveMember(new SaveMemberRequest
-            {
-                MemberSetting = new SaveMemberSetting(),
-                MemberModel = new SaveMemberModel { FirstName = "Deniz", LastName = "Su", Email = "deniz@test.local", PhoneNumber = "5551112233", IsActive = true, IsSmsPermission = true, CustomerCode = "T-9", MemberDate = new DateTime(2026, 1, 2) }
-            });
+            var model = new SaveMemberModel { FirstName = "Deniz", LastName = "Su", Email = "deniz@test.local", PhoneNumber = "5551112233", Password = "pass-4", IsActive = true, IsSmsPermission = true, CustomerCode = "T-9", MemberDate = new DateTime(2026, 1, 2) };
+            members.SaveMember(new SaveMemberRequest { MemberSetting = new SaveMemberSetting(), MemberModel = model });
 
             var saved = members.SelectMembers(AnyMember()).Members.Single(m => m.Email == "deniz@test.local");
             Assert.Equal(4, saved.Id);
             Assert.Equal(("Deniz", "Su", "5551112233", "5551112233", "T-9"), (saved.FirstName, saved.LastName, saved.PhoneNumber, saved.MobilePhoneNumber, saved.CustomerCode));
             Assert.True(saved.IsActive && saved.IsSmsPermission && !saved.IsEmailPermission);
+
+            model.Id = saved.Id;
+            model.LastName = "Sel";
+            model.Password = null;
+            members.SaveMember(new SaveMemberRequest { MemberSetting = new SaveMemberSetting(), MemberModel = model });
+            var login = members.GetLoginResponse(new GetLoginRequest { Mail = "deniz@test.local", Password = "pass-4" });
+
+            Assert.False(login.IsError, login.ErrorMessage);
+            Assert.Equal("Deniz Sel", ((UyeServis.UyeGirisiSonuc)login.Data).Isim);
         }
 
         [Fact]
