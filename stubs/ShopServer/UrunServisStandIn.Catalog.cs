@@ -34,12 +34,12 @@ namespace ShopServer
     internal partial class UrunServisStandIn
     {
         /// <summary>
-        /// The shop keeps its categories in one language here, so dil does not filter.
+        /// Each category comes in the language asked for, where a translation of it is stored.
         /// </summary>
         public List<Kategori> SelectKategori(string UyeKodu, int kategoriID, string dil)
         {
             store.Check(UyeKodu);
-            return store.Data.Kategoriler.Where(x => kategoriID <= 0 || x.ID == kategoriID).ToList();
+            return store.Data.Kategoriler.Where(x => kategoriID <= 0 || x.ID == kategoriID).Select(x => Cevrilmis("Kategori", x.ID, dil, x)).ToList();
         }
 
         public int SaveKategori(string UyeKodu, Kategori kategori) => Save(UyeKodu, store.Data.Kategoriler, kategori, x => x.ID, (x, id) => x.ID = id);

@@ -2,6 +2,7 @@
 // cards and their variants, store stock, and assortment groups and quantities.
 using System.Reflection;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using UrunServis;
 
 namespace ShopServer
@@ -30,8 +31,8 @@ namespace ShopServer
     internal partial class UrunServisStandIn
     {
         /// <summary>
-        /// Flags of the update settings whose field has another name than the flag (the rest
-        /// follow "XGuncelle" -> X).
+        /// Flags of the update settings whose fields have another name than the flag, as a pattern of
+        /// field names (the rest follow "XGuncelle" -> X).
         /// </summary>
         private static readonly Dictionary<string, string> KartAlanlari = new()
         {
@@ -40,14 +41,16 @@ namespace ShopServer
         };
         private static readonly Dictionary<string, string> VaryasyonAlanlari = new()
         {
-            ["EkSecenek"] = "Ozellikler", ["ParaBirimi"] = "ParaBirimiID", ["KargoAgirligi"] = "Desi", ["KargoAgirligiYurtDisi"] = "Desi2", ["UrunResim"] = "Resimler"
+            ["EkSecenek"] = "Ozellikler", ["ParaBirimi"] = "ParaBirimiID", ["KargoAgirligi"] = "Desi", ["KargoAgirligiYurtDisi"] = "Desi2", ["UrunResim"] = "Resimler",
+            ["FiyatTipleri"] = @"(SatisFiyati|IndirimliFiyati|KdvDahil|KdvOrani)\d+|ParaBirimi\d+Id"
         };
 
         private IEnumerable<Varyasyon> Varyasyonlar => store.Data.UrunKartlari.SelectMany(x => x.Varyasyonlar);
 
         /// <summary>
         /// The int flags take -1 for "any"; an ID of 0 or less, an empty text or list, or a null
-        /// bound is no filter. BaslangicIndex is the index of the first card returned.
+        /// bound is no filter. BaslangicIndex is the index of the first card returned. Each card
+        /// comes in the language asked for (Dil), where a translation of it is stored.
         /// </summary>
         public List<UrunKarti> SelectUrun(string UyeKodu, UrunFiltre f, UrunSayfalama s)
         {
@@ -66,7 +69,7 @@ namespace ShopServer
                 && (f.EklemeTarihiBaslangic == null || x.EklemeTarihi >= f.EklemeTarihiBaslangic) && (f.EklemeTarihiBitis == null || x.EklemeTarihi <= f.EklemeTarihiBitis));
             Func<UrunKarti, object> sira = s.SiralamaDegeri switch { "UrunAdi" => x => x.UrunAdi, "Sira" => x => x.Sira, "EklemeTarihi" => x => x.EklemeTarihi, _ => x => x.ID };
             kartlar = s.SiralamaYonu == "DESC" ? kartlar.OrderByDescending(sira) : kartlar.OrderBy(sira);
-            return ShopStore.Page(kartlar.Skip(Math.Max(s.BaslangicIndex, 0)), 1, s.KayitSayisi);
+            return ShopStore.Page(kartlar.Skip(Math.Max(s.BaslangicIndex, 0)), 1, s.KayitSayisi).Select(x => Cevrilmis("Urun", x.ID, f.Dil, x)).ToList();
         }
 
 
@@ -149,8 +152,10 @@ namespace ShopServer
             foreach (var bayrak in ayar.GetType().GetProperties(ozellik).Where(p => p.PropertyType == typeof(bool) && p.Name.EndsWith("Guncelle") && (bool)p.GetValue(ayar)))
             {
                 var ad = bayrak.Name[..^"Guncelle".Length];
-                var alan = typeof(T).GetProperty(alanlar.GetValueOrDefault(ad, ad), ozellik);
-                alan?.SetValue(kayitli, alan.GetValue(yeni));
+                foreach (var alan in typeof(T).GetProperties(ozellik).Where(p => Regex.IsMatch(p.Name, "^(" + alanlar.GetValueOrDefault(ad, ad) + ")$")))
+                {
+                    alan.SetValue(kayitli, alan.GetValue(yeni));
+                }
             }
         }
 

@@ -3,6 +3,7 @@
 // of products and of categories.
 using System.Reflection;
 using System.ServiceModel;
+using Newtonsoft.Json;
 using UrunServis;
 
 namespace ShopServer
@@ -117,13 +118,16 @@ namespace ShopServer
 
         /// <summary>
         /// Only the fields whose ...Guncelle setting is on are written; with TedarikciKodunaGoreGuncelle
-        /// a product is found by its supplier code instead of its ID.
+        /// a product is found by its supplier code instead of its ID, and its translation is stored
+        /// under the card's ID.
         /// </summary>
         public WebServisResponse UpdateUrunDil(string UyeKodu, UpdateUrunDilRequest request) =>
-            SaveCeviri(UyeKodu, "Urun", request.Dil, request.Liste, x => x.ID, request.Ayar, null, request.Ayar.TedarikciKodunaGoreGuncelle ? x => x.TedarikciKodu : null);
+            SaveCeviri(UyeKodu, "Urun", request.Dil, request.Liste,
+                x => request.Ayar.TedarikciKodunaGoreGuncelle ? store.Data.UrunKartlari.FirstOrDefault(k => k.TedarikciKodu == x.TedarikciKodu)?.ID ?? 0 : x.ID,
+                request.Ayar, store.Data.UrunKartlari.Select(x => x.ID), request.Ayar.TedarikciKodunaGoreGuncelle ? x => x.TedarikciKodu : null);
 
         public WebServisResponse UpdateKategoriDil(string UyeKodu, UpdateKategoriDilRequest request) =>
-            SaveCeviri(UyeKodu, "Kategori", request.Dil, request.Liste, x => x.ID, request.Ayar, null);
+            SaveCeviri(UyeKodu, "Kategori", request.Dil, request.Liste, x => x.ID, request.Ayar, store.Data.Kategoriler.Select(x => x.ID));
 
         public WebServisResponse UpdateTeknikDetayGrupDil(string UyeKodu, UpdateTeknikDetayGrupDilRequest request) =>
             SaveCeviri(UyeKodu, "TeknikDetayGrup", request.Dil, request.Liste, x => x.ID, null, store.Data.TeknikDetayGruplari.Select(x => x.ID));
@@ -140,19 +144,41 @@ namespace ShopServer
         public WebServisResponse UpdateEkSecenekDegerDil(string UyeKodu, UpdateEkSecenekDegerDilRequest request) =>
             SaveCeviri(UyeKodu, "EkSecenekDeger", request.Dil, request.Liste, x => x.ID, null, store.Data.EkSecenekDegerleri.Select(x => x.ID));
 
-        private string CeviriTanim(string tur, int id, string dil, string tanim) =>
-            store.Data.Ceviriler.FirstOrDefault(x => x.Tur == tur && x.ID == id && x.Dil == dil)?.Alanlar.GetValueOrDefault("Tanim") ?? tanim;
+        private Ceviri CeviriBul(string tur, int id, string dil) => store.Data.Ceviriler.FirstOrDefault(x => x.Tur == tur && x.ID == id && x.Dil == dil);
+
+        private string CeviriTanim(string tur, int id, string dil, string tanim) => CeviriBul(tur, id, dil)?.Alanlar.GetValueOrDefault("Tanim") ?? tanim;
+
+        /// <summary>
+        /// The item in the language: a copy with the fields stored for it laid over, or the item
+        /// itself where none are stored.
+        /// </summary>
+        private T Cevrilmis<T>(string tur, int id, string dil, T item)
+        {
+            var ceviri = CeviriBul(tur, id, dil);
+            if (ceviri == null)
+            {
+                return item;
+            }
+            var kopya = JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(item));
+            foreach (var alan in ceviri.Alanlar)
+            {
+                var ozellik = typeof(T).GetProperty(alan.Key, BindingFlags.Instance | BindingFlags.NonPublic);
+                ozellik?.SetValue(kopya, Convert.ChangeType(alan.Value, ozellik.PropertyType));
+            }
+            return kopya;
+        }
 
         /// <summary>
         /// Stores the translated fields of each item for the language, over what is stored: all
         /// fields but the ID, or with settings (ayar) those whose "(field)Guncelle" flag is on. An
-        /// item is found by its ID, or by its supplier code when tedarikciKodu is given. With the
-        /// shop's list of the kind (known), an unknown ID refuses the whole update in the response.
+        /// item's ID (id) must be one of the shop's list of the kind (known), else the whole update
+        /// is refused in the response, naming the item by its ID or by its supplier code when
+        /// tedarikciKodu is given.
         /// </summary>
         private WebServisResponse SaveCeviri<T>(string UyeKodu, string tur, string dil, List<T> items, Func<T, int> id, object ayar, IEnumerable<int> known, Func<T, string> tedarikciKodu = null)
         {
             store.Check(UyeKodu);
-            var unknown = known == null ? new List<int>() : items.Select(id).Except(known).ToList();
+            var unknown = items.Where(x => !known.Contains(id(x))).Select(x => tedarikciKodu?.Invoke(x) ?? id(x).ToString()).ToList();
             if (unknown.Count > 0)
             {
                 return new WebServisResponse { IsError = true, ErrorMessage = tur + " bulunamadı: " + string.Join(", ", unknown) };
@@ -164,16 +190,11 @@ namespace ShopServer
             {
                 foreach (var item in items)
                 {
-                    var ceviri = store.Data.Ceviriler.FirstOrDefault(x => x.Tur == tur && x.Dil == dil
-                        && (tedarikciKodu == null ? x.ID == id(item) : x.Alanlar.GetValueOrDefault("TedarikciKodu") == tedarikciKodu(item)));
+                    var ceviri = CeviriBul(tur, id(item), dil);
                     if (ceviri == null)
                     {
                         ceviri = new Ceviri { Tur = tur, ID = id(item), Dil = dil };
                         store.Data.Ceviriler.Add(ceviri);
-                    }
-                    if (tedarikciKodu != null)
-                    {
-                        ceviri.Alanlar["TedarikciKodu"] = tedarikciKodu(item);
                     }
                     fields.ForEach(p => ceviri.Alanlar[p.Name] = Convert.ToString(p.GetValue(item)));
                 }

@@ -119,10 +119,11 @@ namespace Calderel.Integration.WebServices.Tests
         }
 
         [Fact]
-        public void SaveProductVaritions_updates_a_variant_and_adds_a_new_one_to_its_card()
+        public void SaveProductVaritions_updates_a_variant_with_its_country_prices_and_adds_a_new_one_to_its_card()
         {
             var stock = Variant("V-401");
             stock.Quantity = 42;
+            (stock.CountrySalePrice1, stock.CountryDiscountPrice1, stock.CountryPriceVatRate1, stock.CountryPriceVatIncluted1, stock.CurrencyId1, stock.CountrySalePrice20) = (55.5, 50, 20, true, 2, 70);
             var added = Variant("V-402");
             added.ProductId = 4;
             added.ProductCode = "PNT-34";
@@ -131,12 +132,14 @@ namespace Calderel.Integration.WebServices.Tests
             var result = ProductService.SaveProductVaritions(new SaveUpdateVariationsRequest
             {
                 Variants = new() { stock, added },
-                VariantSettings = new VariantsUpdateSettings { UpdateQuantity = true }
+                VariantSettings = new VariantsUpdateSettings { UpdateQuantity = true, UpdateCountryPrice = true }
             }, shop.Config);
 
             Assert.False(result.IsError, result.ErrorMessage);
             var variants = Product("K-400").Variants;
             Assert.Equal(new[] { ("V-401", 42.0), ("V-402", 1.0) }, variants.Select(v => (v.SupplierCode1, v.Quantity)));
+            var updated = variants[0];
+            Assert.Equal((55.5, 50.0, 20, true, 2, 70.0), (updated.CountrySalePrice1, updated.CountryDiscountPrice1, updated.CountryPriceVatRate1, updated.CountryPriceVatIncluted1, updated.CurrencyId1, updated.CountrySalePrice20));
             Assert.Equal(("PNT-32", "PNT-34"), (variants[0].ProductCode, variants[1].ProductCode));
             Assert.True(variants[1].VariantId > 7);
         }

@@ -1,5 +1,6 @@
 using Calderel.Integration.Models.Messages.Product;
 using Calderel.Integration.Models.Product;
+using Calderel.Integration.Models.Shared;
 
 namespace Calderel.Integration.WebServices.Tests
 {
@@ -8,9 +9,6 @@ namespace Calderel.Integration.WebServices.Tests
         private readonly ShopServerFixture shop;
 
         public TechnicalDetailJobsTests(ShopServerFixture shop) => this.shop = shop;
-
-        private ShopServer.Ceviri Translation(string kind, int id, string language) =>
-            Assert.Single(shop.Store.Data.Ceviriler, x => x.Tur == kind && x.ID == id && x.Dil == language);
 
         [Fact]
         public void SaveTechnicalDetailGroups_stores_a_new_group_that_GetTechnicalDetailGroups_reads_back_by_id()
@@ -62,31 +60,51 @@ namespace Calderel.Integration.WebServices.Tests
         }
 
         [Fact]
-        public void UpdateProductLanguage_sends_only_the_fields_the_settings_turn_on()
+        public void UpdateProductLanguage_sends_only_the_fields_the_settings_turn_on_for_a_product_found_by_id_or_supplier_code()
         {
-            var result = ProductService.UpdateProductLanguage(new UpdateProductLanguageRequest
+            UpdateProductLanguageRequest Request(string language, bool bySupplierCode, UpdateProductLanguageModel product) => new UpdateProductLanguageRequest
             {
-                LanguageCode = "en",
-                UpdateProductLanguageSettings = new UpdateProductLanguageSettings { UpdateProductName = true, UpdateSeoNoIndex = true, UpdateBySupplierCode1 = true },
-                Products = new() { new UpdateProductLanguageModel { ProductId = 7, SupplierCode1 = "TD-100", ProductName = "Phone X", SeoNoIndex = true, Description = "not sent" } }
-            }, shop.Config);
+                LanguageCode = language,
+                UpdateProductLanguageSettings = new UpdateProductLanguageSettings { UpdateProductName = true, UpdateSeoNoIndex = true, UpdateBySupplierCode1 = bySupplierCode },
+                Products = new() { product }
+            };
+            ProductModel Read(int productId, string language) => Assert.Single(ProductService.GetProducts(new GetProductsRequest
+            {
+                Filter = new ProductFilterModel { ProductId = productId, Language = language }, Paging = new PagingModel { RecordCount = 100 }
+            }, shop.Config).Products);
 
-            Assert.False(result.IsError);
-            Assert.Equal(new Dictionary<string, string> { ["TedarikciKodu"] = "TD-100", ["UrunAdi"] = "Phone X", ["SeoNoIndex"] = "True" }, Translation("Urun", 7, "en").Alanlar);
+            var byId = ProductService.UpdateProductLanguage(Request("en", false, new UpdateProductLanguageModel { ProductId = 1, ProductName = "Linen Shirt", SeoNoIndex = true, Description = "not sent" }), shop.Config);
+            var bySupplierCode = ProductService.UpdateProductLanguage(Request("de", true, new UpdateProductLanguageModel { SupplierCode1 = "K-200", ProductName = "Wollpullover" }), shop.Config);
+            var unknown = ProductService.UpdateProductLanguage(Request("fr", true, new UpdateProductLanguageModel { SupplierCode1 = "K-999", ProductName = "Inconnu" }), shop.Config);
+
+            Assert.False(byId.IsError || bySupplierCode.IsError);
+            var english = Read(1, "en");
+            Assert.Equal(("Linen Shirt", true, (string)null), (english.ProductName, english.SeoNoIndex, english.Description));
+            Assert.Equal("Keten Gömlek", Read(1, "tr").ProductName);
+            Assert.Equal("Wollpullover", Read(2, "de").ProductName);
+            Assert.Equal((true, "Urun bulunamadı: K-999"), (unknown.IsError, unknown.ErrorMessage));
         }
 
         [Fact]
         public void UpdateCategoryLanguage_maps_the_content_and_name_settings_to_their_own_fields()
         {
-            var result = ProductService.UpdateCategoryLanguage(new UpdateCategoryLanguage
+            UpdateCategoryLanguage Request(string language, int categoryId) => new UpdateCategoryLanguage
             {
-                LanguageCode = "en",
+                LanguageCode = language,
                 UpdateCategoryLanguageSettings = new UpdateCategoryLanguageSettings { UpdateDescription = true, UpdateSeoPageTitle = true },
-                Categories = new() { new UpdateCategoryLanguageModel { CategoryId = 5, Content = "<p>Phones</p>", Description = "not sent", SeoPageTitle = "Phones | Shop" } }
-            }, shop.Config);
+                Categories = new() { new UpdateCategoryLanguageModel { CategoryId = categoryId, Content = "<p>Phones</p>", Description = "not sent", SeoPageTitle = "Phones | Shop" } }
+            };
+            CategoryModel Read(string language) => Assert.Single(ProductService.GetCategories(new GetCategoriesRequest { CategoryId = 2, Language = language }, shop.Config).Categories);
+
+            var result = ProductService.UpdateCategoryLanguage(Request("en", 2), shop.Config);
+            var unknown = ProductService.UpdateCategoryLanguage(Request("fr", 99), shop.Config);
 
             Assert.False(result.IsError);
-            Assert.Equal(new Dictionary<string, string> { ["Icerik"] = "<p>Phones</p>", ["SeoSayfaBaslik"] = "Phones | Shop" }, Translation("Kategori", 5, "en").Alanlar);
+            var english = Read("en");
+            var own = Read("tr");
+            Assert.Equal(("Telefon", "<p>Phones</p>", "Phones | Shop"), (english.Description, english.Content, english.SeoPageTitle));
+            Assert.Equal(("Telefon", (string)null, (string)null), (own.Description, own.Content, own.SeoPageTitle));
+            Assert.Equal((true, "Kategori bulunamadı: 99"), (unknown.IsError, unknown.ErrorMessage));
         }
 
         [Fact]
