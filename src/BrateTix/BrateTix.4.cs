@@ -234,7 +234,7 @@ namespace BrateTix {
         
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_IBrateTix)) {
-                return new System.ServiceModel.EndpointAddress("http://services.example/Servis/BrateTix.svc");
+                return new System.ServiceModel.EndpointAddress("https://services.example/Servis/BrateTix.svc");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }
