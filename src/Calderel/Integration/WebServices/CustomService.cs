@@ -23,11 +23,10 @@ namespace Calderel.Integration.WebServices
    public class CustomService
     {
         /// <summary>
-        /// Static, so constructing a second CustomService replaces the config and client used by
-        /// every existing instance.
+        /// Per instance, so each CustomService keeps its own config and client.
         /// </summary>
-        private static ServiceConfigModel serviceConfig;
-        private static CustomServisClient customClient;
+        private ServiceConfigModel serviceConfig;
+        private CustomServisClient customClient;
         public CustomService(ServiceConfigModel _serviceConfig)
         {
             serviceConfig = _serviceConfig;
@@ -325,10 +324,9 @@ namespace Calderel.Integration.WebServices
                 marketplaceInfoRequest.request.SiparisTarihiBas = startDate;
                 marketplaceInfoRequest.request.SiparisTarihiSon = endDate;
                 SelectMarketPlaceBilgiRespone response = customClient.SelectSiparisMarketplaceBilgiAsync(marketplaceInfoRequest).Result.SelectSiparisMarketplaceBilgiResult;
-                marketplaceInfoResponse.IsError = false;
-                // When the service flags IsError or sends no list, the result stays empty and
-                // IsError stays false, so callers cannot tell that case apart from having no
-                // orders.
+                marketplaceInfoResponse.IsError = response.IsError;
+                // When the service flags IsError, IsError is passed on and the result stays
+                // empty. When it sends no list, the result stays empty and IsError stays false.
                 if (!response.IsError && response.MarketPlaceBilgiList != null)
                 {
                     response.MarketPlaceBilgiList.ForEach(y =>
