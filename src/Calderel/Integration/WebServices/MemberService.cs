@@ -19,11 +19,10 @@ namespace Calderel.Integration.WebServices
     public class MemberService
     {
         /// <summary>
-        /// Static, so the most recently constructed MemberService decides the config and client
-        /// used by every instance.
+        /// Per instance, so each MemberService uses the config and client it was constructed with.
         /// </summary>
-        private static ServiceConfigModel serviceConfig;
-        private static UyeServisClient UyeClient;
+        private ServiceConfigModel serviceConfig;
+        private UyeServisClient UyeClient;
 
         public MemberService(ServiceConfigModel _serviceConfig)
         {
@@ -104,14 +103,15 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                // Faults that are not 429 are swallowed here, and the caller gets back an empty
-                // list. A failure cannot be told apart from having no members.
+                // Faults that are not 429 are rethrown, so a failure is not mistaken for having
+                // no members.
                 if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
                     goto begin;
                 }
+                throw;
             }
             return result;
         }
@@ -205,8 +205,8 @@ namespace Calderel.Integration.WebServices
             return selectUyeAdresResponse;
         }
         /// <summary>
-        /// Returns nothing, so the caller cannot tell whether the save succeeded. The service
-        /// result is discarded, and any fault other than 429 is silently ignored.
+        /// Returns nothing, so the caller cannot tell from the service result whether the save
+        /// succeeded. The service result is discarded, and any fault other than 429 is rethrown.
         /// </summary>
         public void SaveMember(SaveMemberRequest saveMemberRequest)
         {
@@ -228,7 +228,7 @@ namespace Calderel.Integration.WebServices
                     Thread.Sleep(3000 * loopCount);
                     goto begin;
                 }
-               
+                throw;
             }
        
         }
