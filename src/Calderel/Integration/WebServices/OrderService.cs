@@ -19,11 +19,10 @@ namespace Calderel.Integration.WebServices
   public class OrderService
   {
     /// <summary>
-    /// Both fields are static, so each new OrderService replaces the config and client used by
-    /// every existing instance.
+    /// Both fields belong to the instance, so each OrderService keeps its own config and client.
     /// </summary>
-    private static ServiceConfigModel serviceConfig { get; set; }
-    private static SiparisServisClient orderClient { get; set; }
+    private ServiceConfigModel serviceConfig { get; set; }
+    private SiparisServisClient orderClient { get; set; }
 
     /// <summary>
     /// Builds the service client once here; every call below reuses it and sends
@@ -71,7 +70,7 @@ namespace Calderel.Integration.WebServices
         {
           // A 429 means too many requests. The loop waits and sends the same call again, and only
           // other errors end it.
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -107,7 +106,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -139,7 +138,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -177,7 +176,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -214,7 +213,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -251,7 +250,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -290,7 +289,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -341,7 +340,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -378,7 +377,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
