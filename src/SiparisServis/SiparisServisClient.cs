@@ -370,7 +370,7 @@ namespace SiparisServis
         {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_ISiparisServis))
             {
-                return new System.ServiceModel.EndpointAddress("http://shop-service.example/Servis/SiparisServis.svc");
+                return new System.ServiceModel.EndpointAddress("https://shop-service.example/Servis/SiparisServis.svc");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }
