@@ -454,7 +454,7 @@ namespace UrunServis {
 
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_IUrunServis)) {
-                return new System.ServiceModel.EndpointAddress("http://entegrasyondestek.caldereltest.com/Servis/UrunServis.svc");
+                return new System.ServiceModel.EndpointAddress("https://entegrasyondestek.caldereltest.com/Servis/UrunServis.svc");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }
