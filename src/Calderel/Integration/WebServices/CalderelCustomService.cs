@@ -49,7 +49,7 @@ namespace Calderel.Integration.WebServices
                 {
                     // The rate-limit check reads the message of the inner exception. The numeric
                     // code is matched as text inside that message.
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         // This blocks the calling thread for the whole wait, and the wait grows by
@@ -89,7 +89,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -123,7 +123,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -156,7 +156,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -194,7 +194,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -232,7 +232,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -270,7 +270,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
