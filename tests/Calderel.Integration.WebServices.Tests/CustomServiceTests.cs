@@ -122,6 +122,7 @@ namespace Calderel.Integration.WebServices.Tests
             Assert.Null(banks.BankResources);
             Assert.True(save.IsError);
             Assert.Contains("Geçersiz UyeKodu.", save.ErrorMessage);
+            Assert.False(custom.GetCity().IsError);
         }
     }
 }

@@ -138,10 +138,14 @@ namespace Calderel.Integration.WebServices.Tests
         [Fact]
         public void A_wrong_key_ends_in_IsError()
         {
-            var result = new MemberService(shop.WrongKeyConfig).SelectMembers(AnyMember());
+            var wrong = new MemberService(shop.WrongKeyConfig);
+            var result = wrong.SelectMembers(AnyMember());
 
             Assert.True(result.IsError);
             Assert.Contains("UyeKodu", result.ErrorMessage);
+            Assert.ThrowsAny<Exception>(() => wrong.GetUser(new UyeServis.SelectUyelerRequest { filtre = new UyeServis.UyeFiltre() }));
+            // An instance made earlier keeps its own key.
+            Assert.False(members.SelectMembers(AnyMember()).IsError);
         }
     }
 }

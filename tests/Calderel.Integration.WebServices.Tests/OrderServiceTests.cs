@@ -133,6 +133,9 @@ namespace Calderel.Integration.WebServices.Tests
             Assert.Null(read.Orders);
             Assert.True(invoice.IsError);
             Assert.Contains("Geçersiz UyeKodu.", invoice.ErrorMessage);
+            Assert.False(orders.GetOrders(AnyOrder()).IsError);
+            // A filter without integration params fails before the call, with no inner exception.
+            Assert.True(orders.GetOrders(new SelectOrdersRequest { Filter = new WebOrderFilterModel(), Paging = new PagingModel() }).IsError);
         }
 
         [Fact]
