@@ -36,29 +36,25 @@ namespace Calderel.Integration.WebServices
         /// </summary>
         public LoginResponse GetLoginResponse(GetLoginRequest loginRequest)
         {
-            LoginResponse getLoginRequest = new LoginResponse();
+            LoginResponse loginResponse = new LoginResponse();
             int loopCount = 1;
         begin:
             try
             {
-                GirisYapResponse girisYapResponse = new GirisYapResponse();
-
-                // The response created on the line above is replaced here, so only the helper's
-                // result is used.
-                girisYapResponse = MemberHelper.ToLogin(loginRequest, UyeClient);
-                getLoginRequest.Data = girisYapResponse.GirisYapResult;
+                GirisYapResponse girisYapResponse = MemberHelper.ToLogin(loginRequest, UyeClient);
+                loginResponse.Data = girisYapResponse.GirisYapResult;
                 // A null GirisYapResult throws here and ends in the catch with exc.Message.
                 if (girisYapResponse.GirisYapResult.Basarili == false)
                 {
-                    getLoginRequest.IsError = true;
-                    getLoginRequest.ErrorMessage = girisYapResponse.GirisYapResult.Mesaj;
+                    loginResponse.IsError = true;
+                    loginResponse.ErrorMessage = girisYapResponse.GirisYapResult.Mesaj;
                 }
                 else
                 {
-                    getLoginRequest.IsError = false;
+                    loginResponse.IsError = false;
                     // A successful login sets ErrorMessage to an empty string rather than leaving
                     // it null.
-                    getLoginRequest.ErrorMessage = "";
+                    loginResponse.ErrorMessage = "";
                 }
             }
             catch (Exception exc)
@@ -69,21 +65,21 @@ namespace Calderel.Integration.WebServices
                     Thread.Sleep(3000 * loopCount);
                     goto begin;
                 }
-                getLoginRequest.IsError = true;
+                loginResponse.IsError = true;
                 // These two inner HResult values get a fixed Turkish message telling the user to
                 // check the site's domain name. Any other fault shows only exc.Message, without
                 // the stack trace.
                 if (exc.InnerException != null && (exc.InnerException.HResult == -2146233079 || exc.InnerException.HResult == -2146233087))
                 {
-                    getLoginRequest.ErrorMessage = "Giriş yaptığınız site adı (alan adı) bilgisi geçersiz veya alan adınıza erişilemiyor olabilir.Alan adınızı kontrol ederek tekrar deneyiniz.";
+                    loginResponse.ErrorMessage = "Giriş yaptığınız site adı (alan adı) bilgisi geçersiz veya alan adınıza erişilemiyor olabilir.Alan adınızı kontrol ederek tekrar deneyiniz.";
                 }
                 else
                 {
-                    getLoginRequest.ErrorMessage = exc.Message;
+                    loginResponse.ErrorMessage = exc.Message;
                 }
                
             }
-            return getLoginRequest;
+            return loginResponse;
         }
 
         /// <summary>
@@ -91,7 +87,7 @@ namespace Calderel.Integration.WebServices
         /// </summary>
         public List<Uye> GetUser(SelectUyelerRequest filter) 
         {
-            List<Uye> result = new List<Uye>();
+            List<Uye> result;
             int loopCount = 1;
         begin:
             try
@@ -181,15 +177,15 @@ namespace Calderel.Integration.WebServices
         /// </summary>
         public SelectMemberAddressResponse SelectMemberAddress(GetMemberAddressRequest filter)
         {
-            SelectMemberAddressResponse selectUyeAdresResponse = new SelectMemberAddressResponse();
+            SelectMemberAddressResponse selectMemberAddressResponse = new SelectMemberAddressResponse();
             SelectUyeAdresRequest selectUyeAdresRequest = MemberHelper.ToMemberAddressFilter(filter, serviceConfig.AuthKey);
             int loopCount = 1;
         begin:
             try
             {
                 SelectUyeAdresResponse result = UyeClient.SelectUyeAdresAsync(selectUyeAdresRequest).Result;
-                selectUyeAdresResponse.MemberAddresses = MemberHelper.ToMemberAddress(result.SelectUyeAdresResult);
-                selectUyeAdresResponse.IsError = false;
+                selectMemberAddressResponse.MemberAddresses = MemberHelper.ToMemberAddress(result.SelectUyeAdresResult);
+                selectMemberAddressResponse.IsError = false;
             }
             catch (Exception exc)
             {
@@ -199,10 +195,10 @@ namespace Calderel.Integration.WebServices
                     Thread.Sleep(3000 * loopCount);
                     goto begin;
                 }
-               selectUyeAdresResponse.IsError = true;
-                selectUyeAdresResponse.ErrorMessage = exc.Message;
+               selectMemberAddressResponse.IsError = true;
+                selectMemberAddressResponse.ErrorMessage = exc.Message;
             }
-            return selectUyeAdresResponse;
+            return selectMemberAddressResponse;
         }
         /// <summary>
         /// Returns nothing, so the caller cannot tell from the service result whether the save
