@@ -64,7 +64,7 @@ namespace Calderel.Integration.WebServices.Helpers
             // Every outgoing request carries a User-Agent of "CalderelErp - " plus the app version,
             // e.g. "CalderelErp - 1.4.2". A null AppVersion still yields "CalderelErp - ", because
             // string concatenation treats null as empty.
-            var vHttpHeaderInspector = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
+            var httpHeadersBehavior = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
                  new KeyValuePair<string, string>("User-Agent", "CalderelErp - " + serviceConfig.AppVersion) });
 
             var productServiceClient = new UrunServis.UrunServisClient(UrunServis.UrunServisClient.EndpointConfiguration.BasicHttpBinding_IUrunServis);
@@ -73,7 +73,7 @@ namespace Calderel.Integration.WebServices.Helpers
             productServiceClient.Endpoint.Address = new EndpointAddress(new Uri(GetServiceUrl(CalderelServiceType.ProductService, serviceConfig.ServiceHost)));
             // The behavior is added to this client's endpoint alone, so the header applies only to
             // calls made through the returned client.
-            productServiceClient.Endpoint.EndpointBehaviors.Add(vHttpHeaderInspector);
+            productServiceClient.Endpoint.EndpointBehaviors.Add(httpHeadersBehavior);
 
             return productServiceClient;
         }
@@ -82,12 +82,12 @@ namespace Calderel.Integration.WebServices.Helpers
         #region Member Service
         internal static UyeServis.UyeServisClient GetMemberServiceClient(ServiceConfigModel serviceConfig) {
 
-            var vHttpHeaderInspector = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
+            var httpHeadersBehavior = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
                  new KeyValuePair<string, string>("User-Agent", "CalderelErp - " + serviceConfig.AppVersion) });
 
             var memberServiceClient = new UyeServis.UyeServisClient(UyeServis.UyeServisClient.EndpointConfiguration.BasicHttpBinding_IUyeServis);
             memberServiceClient.Endpoint.Address = new EndpointAddress(new Uri(GetServiceUrl(CalderelServiceType.MemberService, serviceConfig.ServiceHost)));
-            memberServiceClient.Endpoint.EndpointBehaviors.Add(vHttpHeaderInspector);
+            memberServiceClient.Endpoint.EndpointBehaviors.Add(httpHeadersBehavior);
 
             return memberServiceClient;
         }
@@ -96,12 +96,12 @@ namespace Calderel.Integration.WebServices.Helpers
         #region Order Service
         internal static SiparisServis.SiparisServisClient GetOrderServiceClient(ServiceConfigModel serviceConfig) {
 
-            var vHttpHeaderInspector = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
+            var httpHeadersBehavior = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
              new KeyValuePair<string, string>("User-Agent", "CalderelErp - " + serviceConfig.AppVersion) });
 
             var orderServiceClient = new SiparisServis.SiparisServisClient(SiparisServis.SiparisServisClient.EndpointConfiguration.BasicHttpBinding_ISiparisServis);
             orderServiceClient.Endpoint.Address = new EndpointAddress(new Uri(GetServiceUrl(CalderelServiceType.OrderService, serviceConfig.ServiceHost)));
-            orderServiceClient.Endpoint.EndpointBehaviors.Add(vHttpHeaderInspector);
+            orderServiceClient.Endpoint.EndpointBehaviors.Add(httpHeadersBehavior);
 
             return orderServiceClient;
         }
@@ -110,12 +110,12 @@ namespace Calderel.Integration.WebServices.Helpers
         #region Custom Service
         internal static CustomServis.CustomServisClient GetCustomServiceClient(ServiceConfigModel serviceConfig) {
 
-            var vHttpHeaderInspector = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
+            var httpHeadersBehavior = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
              new KeyValuePair<string, string>("User-Agent", "CalderelErp - " + serviceConfig.AppVersion) });
 
             var customServiceClient = new CustomServis.CustomServisClient(CustomServis.CustomServisClient.EndpointConfiguration.BasicHttpBinding_ICustomServis);
             customServiceClient.Endpoint.Address = new EndpointAddress(new Uri(GetServiceUrl(CalderelServiceType.CustomService, serviceConfig.ServiceHost)));
-            customServiceClient.Endpoint.EndpointBehaviors.Add(vHttpHeaderInspector);
+            customServiceClient.Endpoint.EndpointBehaviors.Add(httpHeadersBehavior);
 
             return customServiceClient;
         }
@@ -124,12 +124,12 @@ namespace Calderel.Integration.WebServices.Helpers
         #region CalderelCustomService
         internal static BrateTix.BrateTixClient GetCalderelCustomServiceClient(ServiceConfigModel serviceConfig) {
 
-            var vHttpHeaderInspector = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
+            var httpHeadersBehavior = new HttpHeadersEndpointBehavior(new List<KeyValuePair<string, string>> {
              new KeyValuePair<string, string>("User-Agent", "CalderelErp - " + serviceConfig.AppVersion) });
 
             var calderelCustomServiceClient = new BrateTix.BrateTixClient(BrateTix.BrateTixClient.EndpointConfiguration.BasicHttpBinding_IBrateTix);
             calderelCustomServiceClient.Endpoint.Address = new EndpointAddress(new Uri(GetServiceUrl(CalderelServiceType.CalderelCustomService, serviceConfig.ServiceHost)));
-            calderelCustomServiceClient.Endpoint.EndpointBehaviors.Add(vHttpHeaderInspector);
+            calderelCustomServiceClient.Endpoint.EndpointBehaviors.Add(httpHeadersBehavior);
 
             return calderelCustomServiceClient;
         }
