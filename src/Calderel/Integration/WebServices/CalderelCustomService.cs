@@ -264,9 +264,9 @@ namespace Calderel.Integration.WebServices
                         TedarikcikoduOnek = supplierCodePrefix,
                         UyeKodu = serviceConfig.AuthKey
                     };
-                    BrateTix.GetUrunKartiByTedarikciKoduResponse getProductCardBySupplierCodeResponse1 = calderelcustomClient.GetUrunKartiByTedarikciKoduAsync(getUrunKartiByTedarikciKoduRequest).Result;
+                    BrateTix.GetUrunKartiByTedarikciKoduResponse getUrunKartiByTedarikciKoduResponse = calderelcustomClient.GetUrunKartiByTedarikciKoduAsync(getUrunKartiByTedarikciKoduRequest).Result;
 
-                    getProductCardBySupplierCodeResponse.ProductCards = CalderelCustomHelper.ToProductCardBySupplierCode(getProductCardBySupplierCodeResponse1.GetUrunKartiByTedarikciKoduResult);
+                    getProductCardBySupplierCodeResponse.ProductCards = CalderelCustomHelper.ToProductCardBySupplierCode(getUrunKartiByTedarikciKoduResponse.GetUrunKartiByTedarikciKoduResult);
                 }
                 catch (Exception ex)
                 {
