@@ -273,7 +273,7 @@ namespace Calderel.Integration.WebServices
     public GetOrderPackageResponse GetOrderPackage(WebOrderPackageFilterModel filter)
     {
       GetOrderPackageResponse response = new GetOrderPackageResponse();
-      List<PackageOrder> packageOrders = new List<PackageOrder>();
+      List<PackageOrder> packageOrders;
       SelectSiparisKargoPaketRequest request = new SelectSiparisKargoPaketRequest();
       request.UyeKodu = serviceConfig.AuthKey;
       request.filtre = filter.ToOrderCargoPacketFilter();

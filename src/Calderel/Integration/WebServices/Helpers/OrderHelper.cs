@@ -110,13 +110,13 @@ namespace Calderel.Integration.WebServices.Helpers
         internal static List<Calderel.Integration.Models.Order.CalderelMagaza> ToMagaza(this List<SiparisServis.WebMagaza> magazalar)
         {
             List<Calderel.Integration.Models.Order.CalderelMagaza> magazaListModel = new List<Calderel.Integration.Models.Order.CalderelMagaza>();
-            foreach (var magazaModel in magazalar)
+            foreach (var magaza in magazalar)
             {
                 Calderel.Integration.Models.Order.CalderelMagaza calderelMagaza = new Calderel.Integration.Models.Order.CalderelMagaza();
-                calderelMagaza.ID = magazaModel.ID;
-                calderelMagaza.StoreCode = magazaModel.MagazaKodu;
-                calderelMagaza.Description = magazaModel.MagazaKodu + " - " + magazaModel.Tanim;
-                calderelMagaza.IDDescription = magazaModel.ID + " - " + magazaModel.Tanim;
+                calderelMagaza.ID = magaza.ID;
+                calderelMagaza.StoreCode = magaza.MagazaKodu;
+                calderelMagaza.Description = magaza.MagazaKodu + " - " + magaza.Tanim;
+                calderelMagaza.IDDescription = magaza.ID + " - " + magaza.Tanim;
                 magazaListModel.Add(calderelMagaza);
             }
             return magazaListModel;
@@ -310,8 +310,7 @@ namespace Calderel.Integration.WebServices.Helpers
             {
                 try
                 {
-                    var obj = Newtonsoft.Json.JsonConvert.DeserializeObject<Calderel.Integration.Models.Order.MarketplaceParams>(marketplaceParams);
-                    return obj;
+                    return Newtonsoft.Json.JsonConvert.DeserializeObject<Calderel.Integration.Models.Order.MarketplaceParams>(marketplaceParams);
                 }
                 catch (System.Exception)
                 {
