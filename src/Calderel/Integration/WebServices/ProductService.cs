@@ -78,11 +78,10 @@ namespace Calderel.Integration.WebServices
             retry:
             try
             {
-                var mapedProducts = ProductHelper.ToUrunKarti(request.Products);
                 var req = new UrunServis.SaveUrunRequest
                 {
                     UyeKodu = serviceConfig.AuthKey,
-                    urunKartlari = mapedProducts,
+                    urunKartlari = ProductHelper.ToUrunKarti(request.Products),
                     ukAyar = ProductHelper.ToUrunKartiAyar(request.ProductSettings),
                     vAyar = ProductHelper.ToVaryasyonAyar(request.VariantSettings)
                 };
@@ -120,13 +119,13 @@ namespace Calderel.Integration.WebServices
                 foreach (var item in request)
                 {
                     var req = new UrunServis.UpdateAnaUrunRequest1();
-                    var req2 = new UrunServis.UpdateAnaUrunRequest();
+                    var anaUrunRequest = new UrunServis.UpdateAnaUrunRequest();
                     req.UyeKodu = serviceConfig.AuthKey;
-                    req.request = req2;
-                    req2.UrunKartiTedarikciKodu = item.SupplierCode1;
+                    req.request = anaUrunRequest;
+                    anaUrunRequest.UrunKartiTedarikciKodu = item.SupplierCode1;
                     // A product with no variants throws here. The exception is caught below and
                     // turned into an error response, and later products in the list are not sent.
-                    req2.UrunTedarikciKodu = item.Variants[0].SupplierCode1;
+                    anaUrunRequest.UrunTedarikciKodu = item.Variants[0].SupplierCode1;
                     var productsResult = productService.UpdateAnaUrunAsync(req).Result;
                 }
             }
@@ -158,11 +157,10 @@ namespace Calderel.Integration.WebServices
             retry:
             try
             {
-                var mapedProducts = ProductHelper.ToVariants(request.Variants);
                 var req = new UrunServis.SaveVaryasyonRequest
                 {
                     UyeKodu = serviceConfig.AuthKey,
-                    varyasyonlar = mapedProducts,
+                    varyasyonlar = ProductHelper.ToVariants(request.Variants),
                     ayar = ProductHelper.ToVaryasyonAyar(request.VariantSettings)
                 };
                 var productsResult = productService.SaveVaryasyonAsync(req).Result;
@@ -794,7 +792,6 @@ namespace Calderel.Integration.WebServices
                     req.UyeKodu = serviceConfig.AuthKey;
                     productsResult = productService.SaveTeknikDetayOzellikAsync(req).Result;
                     item.SpecificationId = productsResult.SaveTeknikDetayOzellikResult;
-                    item.GroupId = item.GroupId;
                     response.Specifications.Add(item);
                 }
             }
@@ -901,15 +898,15 @@ namespace Calderel.Integration.WebServices
             var productService = ServiceHelper.GetProductServiceClient(serviceConfig);
             // The request is built once, outside the retry label, so every attempt resends the
             // same object.
-            var getProductsRequest = new UrunServis.SelectEkSecenekGrupRequest();
-            getProductsRequest.dil = getAttributeGroupRequest.Language;
-            getProductsRequest.UyeKodu = serviceConfig.AuthKey;
+            var attributeGroupRequest = new UrunServis.SelectEkSecenekGrupRequest();
+            attributeGroupRequest.dil = getAttributeGroupRequest.Language;
+            attributeGroupRequest.UyeKodu = serviceConfig.AuthKey;
             var retryCount = 1;
             retry:
             try
             {
-                var getProductsResult = productService.SelectEkSecenekGrupAsync(getProductsRequest).Result;
-                response.AttributeGroups = ProductHelper.ToAttributeGroup(getProductsResult.SelectEkSecenekGrupResult);
+                var attributeGroupResult = productService.SelectEkSecenekGrupAsync(attributeGroupRequest).Result;
+                response.AttributeGroups = ProductHelper.ToAttributeGroup(attributeGroupResult.SelectEkSecenekGrupResult);
             }
             catch (Exception ex)
             {
@@ -933,16 +930,16 @@ namespace Calderel.Integration.WebServices
         {
             var response = new GetAttributeValueResponse();
             var productService = ServiceHelper.GetProductServiceClient(serviceConfig);
-            var getProductsRequest = new UrunServis.SelectEkSecenekDegerRequest();
-            getProductsRequest.dil = getAttributeGroupRequest.Language;
-            getProductsRequest.UyeKodu = serviceConfig.AuthKey;
-            getProductsRequest.ekSecenekGrupId = getAttributeGroupRequest.AttributeGroupId;
+            var attributeValueRequest = new UrunServis.SelectEkSecenekDegerRequest();
+            attributeValueRequest.dil = getAttributeGroupRequest.Language;
+            attributeValueRequest.UyeKodu = serviceConfig.AuthKey;
+            attributeValueRequest.ekSecenekGrupId = getAttributeGroupRequest.AttributeGroupId;
             var retryCount = 1;
             retry:
             try
             {
-                var getProductsResult = productService.SelectEkSecenekDegerAsync(getProductsRequest).Result;
-                response.AttributeValues = ProductHelper.ToAttributeValue(getProductsResult.SelectEkSecenekDegerResult);
+                var attributeValueResult = productService.SelectEkSecenekDegerAsync(attributeValueRequest).Result;
+                response.AttributeValues = ProductHelper.ToAttributeValue(attributeValueResult.SelectEkSecenekDegerResult);
             }
             catch (Exception ex)
             {
