@@ -1408,11 +1408,11 @@ namespace Calderel.Integration.WebServices.Helpers
 		/// Same name as the single-item overload below. The list form goes from service to model,
 		/// and the single form goes from model to service.
 		/// </summary>
-		internal static List<AsortiGroupModel> ToAsortiGroup(this List<AsortiGrup> ozellikler)
+		internal static List<AsortiGroupModel> ToAsortiGroup(this List<AsortiGrup> asortiGruplari)
 		{
 			List<AsortiGroupModel> returnValue = new();
 
-			foreach (AsortiGrup item in ozellikler)
+			foreach (AsortiGrup item in asortiGruplari)
 			{
 				AsortiGroupModel model = new();
 				model.ID = item.ID;
@@ -1428,13 +1428,13 @@ namespace Calderel.Integration.WebServices.Helpers
 		/// Single-item form. It goes in the opposite direction from the list overload of the same
 		/// name.
 		/// </summary>
-		internal static AsortiGrup ToAsortiGroup(this AsortiGroupModel o)
+		internal static AsortiGrup ToAsortiGroup(this AsortiGroupModel asortiGroup)
 		{
 			return new AsortiGrup
 			{
-                ID = o.ID,
-                Tanim = o.Description,
-                EkSecenekTipi = o.AttributeType
+                ID = asortiGroup.ID,
+                Tanim = asortiGroup.Description,
+                EkSecenekTipi = asortiGroup.AttributeType
             };
 		}
 
@@ -1442,11 +1442,11 @@ namespace Calderel.Integration.WebServices.Helpers
 		/// List form, from service to model. The single overload of the same name goes from model
 		/// to service.
 		/// </summary>
-		internal static List<AsortiQuantityModel> ToAsortiQuantity(this List<AsortiMiktar> ozellikler)
+		internal static List<AsortiQuantityModel> ToAsortiQuantity(this List<AsortiMiktar> asortiMiktarlari)
 		{
 			List<AsortiQuantityModel> returnValue = new();
 
-			foreach (AsortiMiktar item in ozellikler)
+			foreach (AsortiMiktar item in asortiMiktarlari)
 			{
 				AsortiQuantityModel model = new();
 				model.ID = item.ID;
@@ -1462,14 +1462,14 @@ namespace Calderel.Integration.WebServices.Helpers
 		/// <summary>
 		/// Single-item form, from model to service.
 		/// </summary>
-		internal static AsortiMiktar ToAsortiQuantity(this AsortiQuantityModel o)
+		internal static AsortiMiktar ToAsortiQuantity(this AsortiQuantityModel asortiQuantity)
 		{
 			return new AsortiMiktar
 			{
-                ID = o.ID,
-                Adet = o.Quantity,
-                GrupID = o.GroupID,
-                EkSecenekTanim = o.AttributeDescription
+                ID = asortiQuantity.ID,
+                Adet = asortiQuantity.Quantity,
+                GrupID = asortiQuantity.GroupID,
+                EkSecenekTanim = asortiQuantity.AttributeDescription
             };
 		}
 
@@ -1644,11 +1644,11 @@ namespace Calderel.Integration.WebServices.Helpers
         /// <summary>
         /// Only the id and the description are sent for each value.
         /// </summary>
-        internal static List<TeknikDetayDegerDil> ToTechnicalDetailSpecificationValuesLanguages(this List<TechnicalDetailSpecificationValueModel> specifications)
+        internal static List<TeknikDetayDegerDil> ToTechnicalDetailSpecificationValuesLanguages(this List<TechnicalDetailSpecificationValueModel> specificationValues)
         {
             List<TeknikDetayDegerDil> returnValue = new();
 
-            foreach (TechnicalDetailSpecificationValueModel item in specifications)
+            foreach (TechnicalDetailSpecificationValueModel item in specificationValues)
             {
                 returnValue.Add(new TeknikDetayDegerDil
                 {
@@ -1662,11 +1662,11 @@ namespace Calderel.Integration.WebServices.Helpers
         /// <summary>
         /// The id comes from VariantAttributeId on the value model.
         /// </summary>
-        internal static List<EkSecenekDegerDil> ToAttributeValuesLanguages(this List<VariantAttributeValueModel> specifications)
+        internal static List<EkSecenekDegerDil> ToAttributeValuesLanguages(this List<VariantAttributeValueModel> attributeValues)
         {
             List<EkSecenekDegerDil> returnValue = new();
 
-            foreach (VariantAttributeValueModel item in specifications)
+            foreach (VariantAttributeValueModel item in attributeValues)
             {
                 returnValue.Add(new EkSecenekDegerDil
                 {
@@ -1680,11 +1680,11 @@ namespace Calderel.Integration.WebServices.Helpers
         /// <summary>
         /// The group id is taken from VariantAttributeId on VariantAttributeModel.
         /// </summary>
-        internal static List<EkSecenekGrupDil> ToAttributeLanguages(this List<VariantAttributeModel> specifications)
+        internal static List<EkSecenekGrupDil> ToAttributeLanguages(this List<VariantAttributeModel> attributes)
         {
             List<EkSecenekGrupDil> returnValue = new();
 
-            foreach (VariantAttributeModel item in specifications)
+            foreach (VariantAttributeModel item in attributes)
             {
                 returnValue.Add(new EkSecenekGrupDil
                 {
