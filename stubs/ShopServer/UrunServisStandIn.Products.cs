@@ -148,11 +148,11 @@ namespace ShopServer
         /// </summary>
         private static void Update<T>(T kayitli, T yeni, object ayar, Dictionary<string, string> alanlar)
         {
-            const BindingFlags ozellik = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            foreach (var bayrak in ayar.GetType().GetProperties(ozellik).Where(p => p.PropertyType == typeof(bool) && p.Name.EndsWith("Guncelle") && (bool)p.GetValue(ayar)))
+            const BindingFlags members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            foreach (var bayrak in ayar.GetType().GetProperties(members).Where(p => p.PropertyType == typeof(bool) && p.Name.EndsWith("Guncelle") && (bool)p.GetValue(ayar)))
             {
                 var ad = bayrak.Name[..^"Guncelle".Length];
-                foreach (var alan in typeof(T).GetProperties(ozellik).Where(p => Regex.IsMatch(p.Name, "^(" + alanlar.GetValueOrDefault(ad, ad) + ")$")))
+                foreach (var alan in typeof(T).GetProperties(members).Where(p => Regex.IsMatch(p.Name, "^(" + alanlar.GetValueOrDefault(ad, ad) + ")$")))
                 {
                     alan.SetValue(kayitli, alan.GetValue(yeni));
                 }
