@@ -23,7 +23,7 @@ namespace Calderel.Integration.WebServices.Tests
         [Fact]
         public void SaveReleatedProductSplit_relates_the_cards_with_the_prefix_by_the_split_part()
         {
-            ((System.Collections.IList)shop.Store.Data.IlgiliUrunler).Clear();
+            shop.Store.Data.IlgiliUrunler.Clear();
 
             var result = service.SaveReleatedProductSplit(new SaveRelatedProductSplitRequestModel { SupplierCodePrefix = "GML-", SplitChar = '-', SplitArrayIndex = 1, AddSameProduct = false });
 
@@ -34,7 +34,7 @@ namespace Calderel.Integration.WebServices.Tests
         [Fact]
         public void SaveCustomReleatedProduct_relates_the_cards_by_the_split_stock_codes_and_each_to_itself()
         {
-            ((System.Collections.IList)shop.Store.Data.IlgiliUrunler).Clear();
+            shop.Store.Data.IlgiliUrunler.Clear();
 
             var result = service.SaveCustomReleatedProduct(new SaveRelatedProductCustomRequestModel { SplitChar = '-', SplitArrayIndex = 1, AddSameProduct = true });
 
@@ -88,7 +88,7 @@ namespace Calderel.Integration.WebServices.Tests
         public void A_wrong_key_ends_in_IsError_for_the_saves_and_the_switch_and_changes_nothing()
         {
             var wrong = new CalderelCustomService(shop.WrongKeyConfig);
-            ((System.Collections.IList)shop.Store.Data.IlgiliUrunler).Clear();
+            shop.Store.Data.IlgiliUrunler.Clear();
 
             var results = new[]
             {
