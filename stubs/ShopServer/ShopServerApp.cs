@@ -28,10 +28,15 @@ namespace ShopServer
 
             var app = builder.Build();
             var store = app.Services.GetRequiredService<ShopStore>();
-            // A test may ask for rate limiting: the next request is answered 429 Too Many Requests.
+            // A test may ask for rate limiting: requests are answered 429 Too Many Requests.
             app.Use(async (context, next) =>
             {
-                if (Interlocked.Exchange(ref store.TooManyRequests, 0) == 1)
+                bool tooMany;
+                lock (store)
+                {
+                    tooMany = store.TooManyRequests > 0 && --store.RequestsBeforeTooMany < 0 && store.TooManyRequests-- > 0;
+                }
+                if (tooMany)
                 {
                     context.Response.StatusCode = 429;
                     return;

@@ -21,9 +21,9 @@ namespace ShopServer
         public ShopData Data { get; private set; }
 
         /// <summary>
-        /// Set to 1 to answer the next request with HTTP 429.
+        /// Set to N to answer N requests with HTTP 429, after the RequestsBeforeTooMany that pass.
         /// </summary>
-        public int TooManyRequests;
+        public int TooManyRequests, RequestsBeforeTooMany;
 
         public static ShopStore Load(string dataFile)
         {
