@@ -1,4 +1,5 @@
 using Calderel.Integration.Models.Messages.CalderelCustom;
+using Calderel.Integration.WebServices.Helpers;
 using Newtonsoft.Json.Linq;
 
 namespace Calderel.Integration.WebServices.Tests
@@ -29,6 +30,8 @@ namespace Calderel.Integration.WebServices.Tests
 
             Assert.False(result.IsError);
             Assert.Equal(new[] { (1, 2), (2, 1) }, Related());
+            // SendMail is sent as MailGonderimIptal, so it goes inverted.
+            Assert.False(new SaveRelatedProductSplitRequestModel { SendMail = true }.ToSaveRelatedProductSplitRequest().MailGonderimIptal);
         }
 
         [Fact]

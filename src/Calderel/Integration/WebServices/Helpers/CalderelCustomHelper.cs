@@ -13,8 +13,8 @@ namespace Calderel.Integration.WebServices.Helpers
 
         #region Save Related Product
         /// <summary>
-        /// Copies the split settings field by field. SendMail is assigned to MailGonderimIptal
-        /// exactly as written, and any flag added to either type needs its own line here.
+        /// Copies the split settings field by field. SendMail is sent inverted as MailGonderimIptal,
+        /// and any flag added to either type needs its own line here.
         /// </summary>
         internal static SaveIlgiliUrunSplitRequest ToSaveRelatedProductSplitRequest(this SaveRelatedProductSplitRequestModel ProductRelatedRequest) {
             return new SaveIlgiliUrunSplitRequest() {
@@ -22,7 +22,7 @@ namespace Calderel.Integration.WebServices.Helpers
                 SplitArrayIndex = ProductRelatedRequest.SplitArrayIndex,
                 SplitChar = ProductRelatedRequest.SplitChar,
                 TedarikciKoduOnEk = ProductRelatedRequest.SupplierCodePrefix,
-                MailGonderimIptal= ProductRelatedRequest.SendMail
+                MailGonderimIptal= !ProductRelatedRequest.SendMail
             };
         }
 

@@ -13,7 +13,7 @@ namespace Calderel.Integration.Models.Messages.CalderelCustom
         public char SplitChar { get; set; }
         public string SupplierCodePrefix { get; set; }
         /// <summary>
-        /// Sent as MailGonderimIptal, so true cancels the mail.
+        /// Sent inverted as MailGonderimIptal, so false cancels the mail.
         /// </summary>
         public bool SendMail { get; set; }
     }
