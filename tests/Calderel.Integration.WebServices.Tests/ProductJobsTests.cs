@@ -2,6 +2,7 @@ using Calderel.Integration.Models;
 using Calderel.Integration.Models.Messages.Product;
 using Calderel.Integration.Models.Product;
 using Calderel.Integration.Models.Shared;
+using Calderel.Integration.WebServices.Helpers;
 using Newtonsoft.Json.Linq;
 
 namespace Calderel.Integration.WebServices.Tests
@@ -106,6 +107,8 @@ namespace Calderel.Integration.WebServices.Tests
             Assert.Equal(("Pamuk Tişört", "Yeni ön yazı"), (read.ProductName, read.ShortDescription));
             var variant = Assert.Single(read.Variants);
             Assert.Equal((7, 300.0, 10.0), (variant.VariantId, variant.SellPrice, variant.Quantity));
+            // Either URL setting turns on the card's one URL flag.
+            Assert.True(new ProductUpdateSettings { CreateManuelUrl = true }.ToUrunKartiAyar().UrunAdresiniElleOlustur);
         }
 
         [Fact]

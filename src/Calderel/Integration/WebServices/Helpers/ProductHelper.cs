@@ -794,7 +794,7 @@ namespace Calderel.Integration.WebServices.Helpers
 			result.MarketPlaceAktif3Guncelle = settings.Marketplace3Active;
 			result.MarketPlaceAktif4Guncelle = settings.Marketplace4Active;
 			result.MarketPlaceAktif5Guncelle = settings.Marketplace5Active;
-			result.UrunAdresiniElleOlustur = settings.UpdateProductUrl;
+			result.UrunAdresiniElleOlustur |= settings.UpdateProductUrl;
 			return result;
 		}
 
