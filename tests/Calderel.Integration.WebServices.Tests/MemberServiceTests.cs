@@ -4,6 +4,7 @@ using Calderel.Integration.Models.Member.GetMemberAdressModel;
 using Calderel.Integration.Models.Member.GetMemberModel;
 using Calderel.Integration.Models.Member.GetMemberTypes;
 using Calderel.Integration.Models.Messages.Member.LoginRequestModel;
+using Calderel.Integration.WebServices.Helpers;
 
 namespace Calderel.Integration.WebServices.Tests
 {
@@ -124,7 +125,7 @@ namespace Calderel.Integration.WebServices.Tests
         }
 
         [Fact]
-        public void A_rate_limited_call_is_retried_until_it_succeeds()
+        public void A_rate_limited_call_is_retried_until_it_succeeds_or_the_retries_run_out()
         {
             shop.Store.TooManyRequests = 1;
 
@@ -132,6 +133,12 @@ namespace Calderel.Integration.WebServices.Tests
 
             Assert.False(result.IsError);
             Assert.Equal(2, result.MemberTypes.Count);
+            Assert.Equal(0, shop.Store.TooManyRequests);
+
+            shop.Store.TooManyRequests = ServiceHelper.MaxRetryCount + 1;
+            var refused = members.SelectMemberType(new SelectMemberTypeRequest());
+            Assert.True(refused.IsError);
+            Assert.Contains("429", refused.ErrorMessage);
             Assert.Equal(0, shop.Store.TooManyRequests);
         }
 

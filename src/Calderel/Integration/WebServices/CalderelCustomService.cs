@@ -29,8 +29,8 @@ namespace Calderel.Integration.WebServices
         {
             ResponseModel responseModel = new ResponseModel();
             // The retry counter begins at 1 and is raised before the first wait, so the waits run
-            // 6 s, 9 s, 12 s and so on. There is no upper limit, so a server that keeps answering
-            // 429 keeps this loop running.
+            // 6 s, 9 s, 12 s and so on. After ServiceHelper.MaxRetryCount retries a 429 ends in
+            // IsError like any other fault.
             int count = 1;
 
             while (true)
@@ -49,7 +49,7 @@ namespace Calderel.Integration.WebServices
                 {
                     // The rate-limit check reads the message of the inner exception. The numeric
                     // code is matched as text inside that message.
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         // This blocks the calling thread for the whole wait, and the wait grows by
@@ -62,8 +62,8 @@ namespace Calderel.Integration.WebServices
                     // included, is kept for the caller.
                     responseModel.ErrorMessage = ex.ToString() + "\n\n" + ex.HelpLink;
                 }
-                // Both a success and a non-429 failure reach this break. Only a 429 skips it
-                // through continue.
+                // Both a success and a failure reach this break. Only a 429 that may still be retried
+                // skips it through continue.
                 break;
             }
             return responseModel;
@@ -89,7 +89,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -123,7 +123,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -156,7 +156,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -194,7 +194,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -232,7 +232,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);
@@ -270,7 +270,7 @@ namespace Calderel.Integration.WebServices
                 }
                 catch (Exception ex)
                 {
-                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                    if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && count <= ServiceHelper.MaxRetryCount)
                     {
                         count++;
                         System.Threading.Thread.Sleep(3000 * count);

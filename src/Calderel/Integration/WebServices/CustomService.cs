@@ -58,10 +58,9 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                // Only an inner message containing "(429)" triggers a retry. There is no retry
-                // cap, so a service that keeps answering 429 keeps this thread sleeping and
-                // looping indefinitely.
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                // Only an inner message containing "(429)" triggers a retry, up to
+                // ServiceHelper.MaxRetryCount times; after that it is returned as an error.
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     // Thread.Sleep blocks the calling thread for the whole wait; on the third
@@ -129,7 +128,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -167,7 +166,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -200,7 +199,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -233,7 +232,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -264,7 +263,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -296,7 +295,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -340,7 +339,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception e)
             {
-                if (e.InnerException != null && e.InnerException.Message.Contains("(429)"))
+                if (e.InnerException != null && e.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);

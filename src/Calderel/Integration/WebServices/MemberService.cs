@@ -59,7 +59,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -99,9 +99,9 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                // Faults that are not 429 are rethrown, so a failure is not mistaken for having
+                // Faults that are not a 429 still to be retried are rethrown, so a failure is not mistaken for having
                 // no members.
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -131,7 +131,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -160,7 +160,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -189,7 +189,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);
@@ -202,7 +202,8 @@ namespace Calderel.Integration.WebServices
         }
         /// <summary>
         /// Returns nothing, so the caller cannot tell from the service result whether the save
-        /// succeeded. The service result is discarded, and any fault other than 429 is rethrown.
+        /// succeeded. The service result is discarded, and any fault but a 429 still to be retried
+        /// is rethrown.
         /// </summary>
         public void SaveMember(SaveMemberRequest saveMemberRequest)
         {
@@ -218,7 +219,7 @@ namespace Calderel.Integration.WebServices
             {
                 // A save that reached the service but faulted with 429 is sent again, so the
                 // request may be submitted more than once.
-                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)"))
+                if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
                     Thread.Sleep(3000 * loopCount);

@@ -37,7 +37,8 @@ namespace Calderel.Integration.WebServices
     /// <summary>
     /// Fetches one page of orders using the given filter and paging. When generalSettings lists
     /// store codes, only orders for those stores are kept. Every method in this class retries on
-    /// HTTP 429. Any other failure is returned in IsError and ErrorMessage rather than thrown.
+    /// HTTP 429, up to ServiceHelper.MaxRetryCount times. Any other failure is returned in IsError
+    /// and ErrorMessage rather than thrown.
     /// </summary>
     public GetOrdersResponse GetOrders(SelectOrdersRequest request, GeneralSettings generalSettings = null)
     {
@@ -68,9 +69,9 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          // A 429 means too many requests. The loop waits and sends the same call again, and only
-          // other errors end it.
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          // A 429 means too many requests. The loop waits and sends the same call again, up to
+          // ServiceHelper.MaxRetryCount times; other errors end it at once.
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -106,7 +107,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -138,7 +139,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -176,7 +177,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -213,7 +214,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -250,7 +251,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -289,7 +290,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -340,7 +341,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);
@@ -377,7 +378,7 @@ namespace Calderel.Integration.WebServices
         }
         catch (Exception ex)
         {
-          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+          if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && sleepTime <= ServiceHelper.MaxRetryCount)
           {
             sleepTime++;
             Thread.Sleep(3000 * sleepTime);

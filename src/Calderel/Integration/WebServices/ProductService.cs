@@ -50,7 +50,7 @@ namespace Calderel.Integration.WebServices
             {
                 // Throttling is recognised only by the text "(429)" in the inner exception
                 // message. Any other failure falls through and becomes an error response.
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -90,7 +90,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -131,7 +131,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -167,7 +167,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -205,7 +205,7 @@ namespace Calderel.Integration.WebServices
             {
                 // Read methods also treat "Next Query Allowed After" as throttling, besides
                 // "(429)". The save methods match only "(429)".
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -255,7 +255,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -291,7 +291,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -333,7 +333,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -368,7 +368,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -413,7 +413,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -449,7 +449,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -485,7 +485,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -520,7 +520,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -563,7 +563,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -598,7 +598,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -642,7 +642,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -677,7 +677,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -719,7 +719,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -755,7 +755,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -797,7 +797,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -833,7 +833,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -875,7 +875,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -910,7 +910,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -943,7 +943,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -978,7 +978,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1013,7 +1013,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")))
+                if (ex.InnerException != null && (ex.InnerException.Message.Contains("(429)") || ex.InnerException.Message.Contains("Next Query Allowed After")) && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1053,7 +1053,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1092,7 +1092,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1129,7 +1129,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1171,7 +1171,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1210,7 +1210,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1248,7 +1248,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1286,7 +1286,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1324,7 +1324,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1362,7 +1362,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);
@@ -1399,7 +1399,7 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception ex)
             {
-                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)"))
+                if (ex.InnerException != null && ex.InnerException.Message.Contains("(429)") && retryCount <= ServiceHelper.MaxRetryCount)
                 {
                     retryCount++;
                     System.Threading.Thread.Sleep(3000 * retryCount);

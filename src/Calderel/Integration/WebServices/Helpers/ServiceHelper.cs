@@ -11,6 +11,11 @@ namespace Calderel.Integration.WebServices.Helpers
 {
     public class ServiceHelper
     {
+        /// <summary>
+        /// How many times a call that the service answers with 429 is sent again before it fails;
+        /// the waits, 6 s to 18 s, add up to a minute.
+        /// </summary>
+        internal const int MaxRetryCount = 5;
      
         #region Get Service URL
 
