@@ -26,6 +26,14 @@ namespace Calderel.Integration.WebServices.Tests
             Assert.Equal((tv.CategoryId, 1, "EL-TV", "Televizyon", "<p>TV</p>", 3), (category.CategoryId, category.ParentId, category.CategoryCode, category.Description, category.Content, category.SortOrder));
             Assert.Equal(("TV", "tv, ekran", "Televizyonlar"), (category.SeoPageTitle, category.SeoPageKeywords, category.SeoPageDescription));
             Assert.True(category.IsActive && category.ShowCategoryMenu);
+
+            // With the second category throttled once, only that one is sent again.
+            var two = new List<CategoryModel> { new CategoryModel { ParentId = 1, CategoryCode = "EL-RD", Description = "Radyo" }, new CategoryModel { ParentId = 1, CategoryCode = "EL-PC", Description = "Bilgisayar" } };
+            shop.Store.RequestsBeforeTooMany = 1;
+            shop.Store.TooManyRequests = 1;
+            var retried = ProductService.SaveCategories(new SaveCategoriesResquest { Categories = two }, shop.Config);
+            Assert.False(retried.IsError);
+            Assert.Equal(two, retried.Categories);
         }
 
         [Fact]

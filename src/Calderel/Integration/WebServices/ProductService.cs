@@ -238,9 +238,8 @@ namespace Calderel.Integration.WebServices
                 var req = new UrunServis.SaveKategoriRequest();
                 var productsResult = new UrunServis.SaveKategoriResponse();
 
-                // A retry restarts the loop at the first category. Categories saved before the
-                // throttled one are sent again and added to the response again.
-                foreach (var item in request.Categories)
+                // A retry goes on from the throttled category; those saved before it are not sent again.
+                foreach (var item in request.Categories.Skip(response.Categories.Count))
                 {
                     req.kategori = ProductHelper.ToKategori(item);
                     req.UyeKodu = serviceConfig.AuthKey;
@@ -322,7 +321,7 @@ namespace Calderel.Integration.WebServices
             {
                 var req = new UrunServis.SaveMarkaRequest();
                 var productsResult = new UrunServis.SaveMarkaResponse();
-                foreach (var item in request.Brands)
+                foreach (var item in request.Brands.Skip(response.Brands.Count))
                 {
                     req.marka = ProductHelper.ToMarka(item);
                     req.UyeKodu = serviceConfig.AuthKey;
@@ -400,7 +399,7 @@ namespace Calderel.Integration.WebServices
             {
                 var req = new UrunServis.SaveTedarikciRequest();
                 var productsResult = new UrunServis.SaveTedarikciResponse();
-                foreach (var item in request.Suppliers)
+                foreach (var item in request.Suppliers.Skip(response.Suppliers.Count))
                 {
 
                     req.tedarikci = ProductHelper.ToTedarikci(item);
@@ -551,7 +550,7 @@ namespace Calderel.Integration.WebServices
             {
                 var req = new UrunServis.SaveEtiketRequest();
                 var productsResult = new UrunServis.SaveEtiketResponse();
-                foreach (var item in request.Labels)
+                foreach (var item in request.Labels.Skip(response.Labels.Count))
                 {
                     req.etiket = ProductHelper.ToEtiket(item);
                     req.UyeKodu = serviceConfig.AuthKey;
@@ -630,7 +629,7 @@ namespace Calderel.Integration.WebServices
                 var req = new UrunServis.SaveParaBirimiRequest();
                 var productsResult = new UrunServis.SaveParaBirimiResponse();
 
-                foreach (var item in request.Currencies)
+                foreach (var item in request.Currencies.Skip(response.Currencies.Count))
                 {
                     req.parabirimi = ProductHelper.ToParaBirimi(item);
                     req.UyeKodu = serviceConfig.AuthKey;
@@ -708,7 +707,7 @@ namespace Calderel.Integration.WebServices
             {
                 var req = new UrunServis.SaveTeknikDetayGrupRequest();
                 var productsResult = new UrunServis.SaveTeknikDetayGrupResponse();
-                foreach (var item in request.Groups)
+                foreach (var item in request.Groups.Skip(response.Groups.Count))
                 {
                     req.m = ProductHelper.ToTeknikDetayGrup(item);
                     req.UyeKodu = serviceConfig.AuthKey;
@@ -786,7 +785,7 @@ namespace Calderel.Integration.WebServices
             {
                 var req = new UrunServis.SaveTeknikDetayOzellikRequest();
                 var productsResult = new UrunServis.SaveTeknikDetayOzellikResponse();
-                foreach (var item in request.Specifications)
+                foreach (var item in request.Specifications.Skip(response.Specifications.Count))
                 {
                     req.m = ProductHelper.ToTeknikDetayOzellik(item);
                     req.UyeKodu = serviceConfig.AuthKey;
@@ -864,7 +863,7 @@ namespace Calderel.Integration.WebServices
             {
                 var req = new UrunServis.SaveTeknikDetayDegerRequest();
                 var productsResult = new UrunServis.SaveTeknikDetayDegerResponse();
-                foreach (var item in request.SpecificationValues)
+                foreach (var item in request.SpecificationValues.Skip(response.SpecificationValues.Count))
                 {
                     req.m = ProductHelper.ToTeknikDetayDeger(item);
                     req.UyeKodu = serviceConfig.AuthKey;
