@@ -31,10 +31,18 @@ namespace ShopServer
             // A test may ask for rate limiting: requests are answered 429 Too Many Requests.
             app.Use(async (context, next) =>
             {
-                bool tooMany;
+                bool tooMany = false;
                 lock (store)
                 {
-                    tooMany = store.TooManyRequests > 0 && --store.RequestsBeforeTooMany < 0 && store.TooManyRequests-- > 0;
+                    if (store.RequestsBeforeTooMany > 0)
+                    {
+                        store.RequestsBeforeTooMany--;
+                    }
+                    else if (store.TooManyRequests > 0)
+                    {
+                        store.TooManyRequests--;
+                        tooMany = true;
+                    }
                 }
                 if (tooMany)
                 {
