@@ -99,8 +99,8 @@ namespace Calderel.Integration.WebServices
             }
             catch (Exception exc)
             {
-                // Faults that are not a 429 still to be retried are rethrown, so a failure is not mistaken for having
-                // no members.
+                // Faults that are not a 429 still to be retried are rethrown, so a failure is not
+                // mistaken for having no members.
                 if (exc.InnerException != null && exc.InnerException.Message.Contains("(429)") && loopCount <= ServiceHelper.MaxRetryCount)
                 {
                     loopCount++;
